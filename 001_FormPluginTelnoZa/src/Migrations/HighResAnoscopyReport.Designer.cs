@@ -1,0 +1,28 @@
+namespace FormPlugin_TelnoZa.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
+    public sealed partial class HighResAnoscopyReport : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(HighResAnoscopyReport));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "201510091845583_HighResAnoscopyReport"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }        
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

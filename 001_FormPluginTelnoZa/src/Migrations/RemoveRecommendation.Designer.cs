@@ -1,0 +1,28 @@
+namespace FormPlugin_TelnoZa.Migrations
+{
+    using System.CodeDom.Compiler;
+    using System.Data.Entity.Migrations;
+    using System.Data.Entity.Migrations.Infrastructure;
+    using System.Resources;
+    
+    [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
+    public sealed partial class RemoveRecommendation : IMigrationMetadata
+    {
+        private readonly ResourceManager Resources = new ResourceManager(typeof(RemoveRecommendation));
+        
+        string IMigrationMetadata.Id
+        {
+            get { return "201510122032161_RemoveRecommendation"; }
+        }
+        
+        string IMigrationMetadata.Source
+        {
+            get { return null; }
+        }        
+        
+        string IMigrationMetadata.Target
+        {
+            get { return Resources.GetString("Target"); }
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Text;
+
+namespace PediSANEProtocol
+{
+    public partial class PatientAnoRectalExam : SecondOpinion.SOBaseUserControl
+    {
+        private bool InEditMode
+        {
+            get { return base.FormBasePage.InEditMode; }
+        }
+        private SecondOpinion.Document Document
+        {
+            get { return base.FormBasePage.Document; }
+            set { base.FormBasePage.Document = value; }
+        }
+        protected void Page_Load(object sender, EventArgs e)
+        {           
+            _default bp = (_default)Page;
+            bp.EditModeChanged += this.EditModeChanged;
+        }
+        protected void EditModeChanged(Object sender, EventArgs e)
+        {
+            changeViewPanels();
+        }
+        private void changeViewPanels()
+        {
+            pnlEdit.Visible = InEditMode;
+            pnlRead.Visible = !InEditMode;
+        }
+        private string buildLabelForCheckBoxes(List<CheckBox> checkBoxes)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (CheckBox box in checkBoxes)
+            {
+                if (box.Checked)
+                {
+                    sb.Append(box.Text + ", ");
+                }
+            }
+            string sbStr = sb.ToString();
+            sbStr = sbStr.TrimEnd(' ');
+            return sbStr.TrimEnd(',');
+        }
+        public void load()
+        {
+            if (Document != null)
+            {
+                AnoRectalExam deExam = null;
+                using (UnitOfWorkScope scope = new UnitOfWorkScope())
+                {
+                    //If we are editing, this will be where the Data is
+                    deExam = scope.DbContext.AnoRectalExams
+                        .Where(e => e.DocumentID == Document.DocumentID)
+                        .FirstOrDefault();
+
+                    if (deExam != null)
+                    {                        
+                        txtButtocks.Text = lblButtocks.Text = deExam.Buttocks;
+                        txtButtDesc.Text = lblButtDesc.Text = deExam.ButtDesc;
+                        txtAnus.Text = lblAnus.Text = deExam.Anus;
+                        txtAnusDesc.Text = lblAnusDesc.Text = deExam.AnusDesc;
+                        txtPSkin.Text = lblPSkin.Text = deExam.PSkin;
+                        txtPSkinDesc.Text = lblPSkinDesc.Text = deExam.PSkinDesc;
+                        txtAVerge.Text = lblAVerge.Text = deExam.AVerge;
+                        txtAVergeDesc.Text = lblAVergeDesc.Text = deExam.AVergeDesc;
+                        txtAnalDi.Text = lblAnalDi.Text = deExam.AnalDi;
+                        txtAnalDiDesc.Text = lblAnalDiDesc.Text = deExam.AnalDiDesc;
+                    }
+                }
+            }
+            else
+            {
+                txtButtocks.Text = "WNL";
+                txtAnus.Text = "WNL";
+                txtPSkin.Text = "WNL";
+                txtAVerge.Text = "WNL";
+                txtAnalDi.Text = "WNL";
+            }            
+            this.EditModeChanged(new Object(), new System.EventArgs());
+        }
+        public bool submit()
+        {
+            int documentID = Document.DocumentID;
+            AnoRectalExam currentAnoRectalExam = null;
+            if (documentID > 0)
+             {
+                using (UnitOfWorkScope scope = new UnitOfWorkScope())
+                {
+
+                    currentAnoRectalExam = scope.DbContext.AnoRectalExams
+                        .Where(e => e.DocumentID == documentID)
+                        .FirstOrDefault();
+
+                    if (currentAnoRectalExam == null)
+                    {
+                        currentAnoRectalExam = scope.DbContext.Create<AnoRectalExam>();
+                        currentAnoRectalExam.DocumentID = documentID;
+                        scope.DbContext.Add<AnoRectalExam>(currentAnoRectalExam);
+                    }
+
+                    currentAnoRectalExam.Buttocks = txtButtocks.Text;
+                    currentAnoRectalExam.ButtDesc = txtButtDesc.Text;
+                    currentAnoRectalExam.Anus = txtAnus.Text;
+                    currentAnoRectalExam.AnusDesc = txtAnusDesc.Text;
+                    currentAnoRectalExam.PSkin = txtPSkin.Text;
+                    currentAnoRectalExam.PSkinDesc = txtPSkinDesc.Text;
+                    currentAnoRectalExam.AVerge = txtAVerge.Text;
+                    currentAnoRectalExam.AVergeDesc = txtAVergeDesc.Text;
+                    currentAnoRectalExam.AnalDi = txtAnalDi.Text;
+                    currentAnoRectalExam.AnalDiDesc = txtAnalDiDesc.Text;
+
+                    scope.SaveChanges();
+                }
+             }            
+
+            return true;
+        }
+    }
+}
