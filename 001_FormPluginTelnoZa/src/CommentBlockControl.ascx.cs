@@ -390,7 +390,7 @@ namespace FormPlugin_TelnoZa
                 {
                     int commentIDEdit = Convert.ToInt32(e.CommandArgument);
                     TextBox txtEditComment = (TextBox)e.Item.FindControl("txtEditComment");
-                    string comment = LanraZo.Web.WebUtil.CleanUnixCrLf(txtEditComment.Text.Trim());
+                    string comment = MediaFuture.Web.WebUtil.CleanUnixCrLf(txtEditComment.Text.Trim());
                     if (!String.IsNullOrEmpty(comment))
                     {
                         Comment c = SecondOpinionBus.Instance.Dal.GetCommentByCommentID(commentIDEdit);
@@ -430,7 +430,7 @@ namespace FormPlugin_TelnoZa
                 {
                     int commentIDReply = Convert.ToInt32(e.CommandArgument);
                     TextBox txtReplyComment = (TextBox)e.Item.FindControl("txtReplyComment");
-                    string comment = LanraZo.Web.WebUtil.CleanUnixCrLf(txtReplyComment.Text.Trim());
+                    string comment = MediaFuture.Web.WebUtil.CleanUnixCrLf(txtReplyComment.Text.Trim());
                     if (!String.IsNullOrEmpty(comment))
                     {
                         Comment c = SecondOpinionBus.Instance.Dal.GetCommentByCommentID(commentIDReply);

@@ -136,7 +136,7 @@ namespace FormPlugin_TelnoZa
             {
                 switch (parentIDType)
                 {
-                    case IDType.ReferralID:
+                    case IDType.Referral:
 
                         Referral = unitOfWork.DbContext.Referrals.Where(r => r.ReferralID == parentID).FirstOrDefault();
                         Patient = Referral.Patient;

@@ -37,7 +37,7 @@ namespace FormPlugin_TelnoZa {
                     scope.SaveChanges();
                 }
 
-                pass = new PAssembly();
+                PAssembly examPass = scope.DbContext.PAssemblys.First(p => p.FormClass == "TelnoZaForm");
                 // add High Res Anoscopy Report if doesn't exist
                 if (!scope.DbContext.PAssemblys.Any(p => p.FormClass == "HighResAnoscopyReport")) {
                     pass = new PAssembly();
@@ -75,7 +75,7 @@ namespace FormPlugin_TelnoZa {
                     document.ViewPageName = "Plugins/TelnoZa/TelnoZaForm.aspx";
                     document.LargeIcon = "telnoza-128.png";
                     document.ParentIDType = "Patient";
-                    document.PAssembly = pass;
+                    document.PAssembly = examPass;
                     scope.DbContext.Add(document);
                     scope.SaveChanges();
                     document = new DocumentType();
@@ -86,7 +86,7 @@ namespace FormPlugin_TelnoZa {
                     document.ViewPageName = "Plugins/TelnoZa/TelnoZaForm.aspx";
                     document.LargeIcon = "telnoza-128.png";
                     document.ParentIDType = "Root";
-                    document.PAssembly = pass;
+                    document.PAssembly = examPass;
                     scope.DbContext.Add(document);
                     scope.SaveChanges();
                     document = new DocumentType();
@@ -97,7 +97,7 @@ namespace FormPlugin_TelnoZa {
                     document.ViewPageName = "Plugins/TelnoZa/TelnoZaForm.aspx";
                     document.LargeIcon = "telnoza-128.png";
                     document.ParentIDType = "Site";
-                    document.PAssembly = pass;
+                    document.PAssembly = examPass;
                     scope.DbContext.Add(document);
                     scope.SaveChanges();
                     document = new DocumentType();
@@ -108,7 +108,7 @@ namespace FormPlugin_TelnoZa {
                     document.ViewPageName = "Plugins/TelnoZa/TelnoZaForm.aspx";
                     document.LargeIcon = "telnoza-128.png";
                     document.ParentIDType = "Referral";
-                    document.PAssembly = pass;
+                    document.PAssembly = examPass;
                     scope.DbContext.Add(document);
                     scope.SaveChanges();
                 }

@@ -218,18 +218,18 @@ namespace FormPlugin_TelnoZa
             {
                 switch (parentIDType)
                 {
-                    case IDType.Doc:
+                    case IDType.Document:
                         break;
                     case IDType.Specialty:
                         break;
-                    case IDType.Pat:
+                    case IDType.Patient:
                         Patient = uow.DbContext.Patients
                             .Where(p => p.PatientID == parentID)
                             .FirstOrDefault();
                         isNewPat = false;
                         stayInEditMode = false;
                         break;
-                    case IDType.Ref:
+                    case IDType.Referral:
                         Referral = uow.DbContext.Referrals
                             .Where(r => r.ReferralID == parentID)
                             .FirstOrDefault();

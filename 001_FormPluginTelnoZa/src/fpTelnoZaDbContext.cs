@@ -5,9 +5,9 @@ using System.Data.Entity;
 using SecondOpinion.Dal;
 using SecondOpinion.DataModel;
 using System.Data.Entity.Infrastructure;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects; using System.Data.Entity.Core;
 using System.Data;
-using System.Data.Metadata.Edm;
+using System.Data.Entity.Core.Metadata.Edm;
 using System.Data.Entity.ModelConfiguration.Conventions;
 
 namespace FormPlugin_TelnoZa

@@ -6,11 +6,11 @@ namespace FormPlugin_TelnoZa.Migrations {
     using System.Data.Entity.Migrations.Model;
     using System.Resources;
     
-    public sealed partial class FullUCLAnoscopy : DbMigration, IMigrationMetadata {
+    public sealed partial class FullUCLAnoscopy_source : IMigrationMetadata {
         
         private readonly ResourceManager Resources = new ResourceManager(typeof(FullUCLAnoscopy));
         
-        public FullUCLAnoscopy()
+        public FullUCLAnoscopy_source()
         {
         }
         

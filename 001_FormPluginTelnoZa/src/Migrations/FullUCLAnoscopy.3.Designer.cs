@@ -6,7 +6,7 @@ using System.Resources;
 namespace FormPlugin_TelnoZa.Migrations
 {
     [GeneratedCode("EntityFramework.Migrations", "6.3.0-61022")]
-    public sealed partial class FullUCLAnoscopy : IMigrationMetadata
+    public sealed partial class FullUCLAnoscopy_202006230507397 : IMigrationMetadata
     {
         private readonly ResourceManager Resources = new ResourceManager(typeof(FullUCLAnoscopy));
         

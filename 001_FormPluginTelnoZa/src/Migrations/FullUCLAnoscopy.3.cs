@@ -3,7 +3,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System;
     using System.Data.Entity.Migrations;
     
-    public sealed partial class FullUCLAnoscopy : DbMigration
+    public sealed partial class FullUCLAnoscopy_202006230507397 : DbMigration
     {
         /// <summary>
         /// Adds every anoscopy report field to dbo.Submissions. Each column added here has a

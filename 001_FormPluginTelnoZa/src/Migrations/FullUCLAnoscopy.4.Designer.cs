@@ -4,7 +4,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System.Data.Entity.Migrations.Infrastructure;
     using System.Resources;
     
-    public sealed partial class FullUCLAnoscopy : IMigrationMetadata
+    public sealed partial class FullUCLAnoscopy_201411141813066 : IMigrationMetadata
     {
         private readonly ResourceManager Resources = new ResourceManager(typeof(FullUCLAnoscopy));
         

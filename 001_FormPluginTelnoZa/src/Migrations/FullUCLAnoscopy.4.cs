@@ -4,7 +4,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System.Data.Entity.Migrations;
     using System.Data.Entity.Migrations.Infrastructure;
     
-    public sealed partial class FullUCLAnoscopy : DbMigration, IMigrationMetadata
+    public sealed partial class FullUCLAnoscopy_201411141813066 : DbMigration, IMigrationMetadata
     {
         /// <summary>
         /// Creates the form table and the referral-section table in the

@@ -6,7 +6,7 @@ using System.Data.Entity.Migrations.Model;
 
 namespace FormPlugin_TelnoZa.Migrations
 {
-    public sealed partial class LesionsAndFieldSizes : DbMigration, IMigrationMetadata
+    public sealed partial class LesionsAndFieldSizes_201711162301054 : DbMigration, IMigrationMetadata
     {
         /// <summary>
         /// Each helper returns a new ColumnModel for a string column marked non-Unicode, so the

@@ -8,7 +8,7 @@ using System.Resources;
 namespace FormPlugin_TelnoZa.Migrations
 {
     [GeneratedCode("EntityFramework.Migrations", "6.1.1-30610")]
-    public sealed partial class LesionsAndFieldSizes : DbMigration, IMigrationMetadata
+    public sealed partial class LesionsAndFieldSizes_201411041114181 : DbMigration, IMigrationMetadata
     {
         private readonly ResourceManager Resources = new ResourceManager(typeof(LesionsAndFieldSizes));
         
@@ -27,6 +27,8 @@ namespace FormPlugin_TelnoZa.Migrations
             get { return Resources.GetString("Target"); }
         }
         
+        public override void Up() { } // Up of 201411041114181 is missing from the folder
+
         public override void Down()
         {
             AlterColumn("telnoza", "exam_form_complete", c => c.Int());

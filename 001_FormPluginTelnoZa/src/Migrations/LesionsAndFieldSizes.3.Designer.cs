@@ -5,7 +5,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System.Resources;
     
     [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
-    public sealed partial class LesionsAndFieldSizes : IMigrationMetadata
+    public sealed partial class LesionsAndFieldSizes_201707282047422 : IMigrationMetadata
     {
         private readonly ResourceManager Resources = new ResourceManager(typeof(LesionsAndFieldSizes));
 

@@ -5,7 +5,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System.Data.Entity.Migrations.Infrastructure;
     using System.Resources;
     
-    public sealed partial class LesionsAndFieldSizes : System.Data.Entity.Migrations.DbMigration, IMigrationMetadata
+    public sealed partial class LesionsAndFieldSizes_201711162301054 : System.Data.Entity.Migrations.DbMigration, IMigrationMetadata
     {
         /// <summary>
         /// Looks up resources embedded under this class's own name. "Target" below must be present

@@ -291,4 +291,10 @@ namespace FormPlugin_TelnoZa.Migrations
             return c.String(null,256,null,null,false,null,null,null,"nvarchar");
         }
     }
+
+    internal static class ColumnBuilderIsMaxLengthShim // EF 6.4.4 ColumnBuilder.String has no isMaxLength parameter
+    {
+        internal static System.Data.Entity.Migrations.Model.ColumnModel String(this System.Data.Entity.Migrations.Builders.ColumnBuilder c, bool? nullable, int? maxLength, bool? fixedLength, bool? isMaxLength, bool? unicode, string defaultValue, string defaultValueSql, string name, string storeType)
+            => c.String(nullable, maxLength, fixedLength, unicode, defaultValue, defaultValueSql, name, storeType);
+    }
 }

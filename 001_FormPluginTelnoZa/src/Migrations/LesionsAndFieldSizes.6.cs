@@ -7,7 +7,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System.Resources;
     
     [GeneratedCode("EntityFramework.Migrations", "6.1.3-40302")]
-    public sealed partial class LesionsAndFieldSizes : DbMigration, IMigrationMetadata
+    public sealed partial class LesionsAndFieldSizes_146201610251648260 : DbMigration, IMigrationMetadata
     {
         private readonly ResourceManager Resources = new ResourceManager(typeof(LesionsAndFieldSizes));
         

@@ -5,6 +5,7 @@ namespace FormPlugin_TelnoZa.Migrations
     
     public sealed partial class Moreformelements_source : IMigrationMetadata
     {
+        private readonly System.Resources.ResourceManager Resources = new System.Resources.ResourceManager(typeof(Moreformelements_source));
         string IMigrationMetadata.Id
         {
             get { return "201610281348135_More-form-elements_-source"; }
