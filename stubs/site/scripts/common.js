@@ -1,0 +1,1 @@
+// Stand-in for the host's common script: the pages only load it.
