@@ -83,9 +83,12 @@ namespace MySql.Data.Entity
                 throw new NotSupportedException("MariaDB migration stand-in: no SQL for " + operation.GetType().Name);
         }
 
+        /// <summary>SQL Server store types some migrations name, as MariaDB types.</summary>
+        static readonly Dictionary<string, string> StoreTypes = new Dictionary<string, string> { { "datetime2", "datetime(6)" }, { "rowversion", "timestamp" } };
+
         static string Column(ColumnModel column)
         {
-            string type = column.StoreType ?? StoreType(column);
+            string type = column.StoreType == null ? StoreType(column) : StoreTypes.ContainsKey(column.StoreType) ? StoreTypes[column.StoreType] : column.StoreType;
             if (column.StoreType != null && column.MaxLength != null && !type.Contains("("))
                 type += "(" + column.MaxLength + ")";
             return SqlGenerator.Quote(column.Name) + " " + type
