@@ -16,7 +16,7 @@ namespace PediSANEProtocol
   // ReSharper disable once RedundantNameQualifier
   [Serializable]
   [Table("femalegenitalexam")]
-  public class FemaleGenitalExam
+  public class FemaleGenitalExam2
   {
     #region Members
 

@@ -11,7 +11,6 @@ using System.Web.Services;
 using System.Collections.Generic;
 using System.Text;
 using MediaFuture.Web.FormInput;
-using AjaxControlToolkit;
 
 namespace PediSANEProtocol
 {

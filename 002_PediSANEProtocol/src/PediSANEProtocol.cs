@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System.Reflection;
 using SecondOpinion;
@@ -326,7 +326,7 @@ namespace PediSANEProtocol
 
             ObjectContext os = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)this).ObjectContext;
             var container = os.MetadataWorkspace.GetEntityContainer(
-                 os.DefaultContainerName, System.Data.Metadata.Edm.DataSpace.CSpace);
+                 os.DefaultContainerName, System.Data.Entity.Core.Metadata.Edm.DataSpace.CSpace);
             // First throws if no entity set in the conceptual model has an element type named like
             // T, so T must be a mapped entity.
             string entitySetName = container.BaseEntitySets.First(b =>
@@ -339,7 +339,7 @@ namespace PediSANEProtocol
 
             // Attaching fails if an entity with the same key is already tracked by this context.
             os.CreateObjectSet<T>().Attach(aT);
-            os.ObjectStateManager.ChangeObjectState(aT, System.Data.EntityState.Deleted);
+            os.ObjectStateManager.ChangeObjectState(aT, System.Data.Entity.EntityState.Deleted);
         }
        
     }

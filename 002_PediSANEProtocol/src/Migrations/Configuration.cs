@@ -10,7 +10,7 @@ namespace PediSANEProtocol.Migrations
     /// <summary>
     /// Database Configuration
     /// </summary>
-    internal sealed class Configuration : DbMigrationsConfiguration<PediSANEProtocol.fpPediSANEProtocolDbContext>
+    internal sealed class Configuration : DbMigrationsConfiguration<global::PediSANEProtocol.fpPediSANEProtocolDbContext>
     {
         /// <summary>
         /// Configuration for Migration
@@ -29,7 +29,7 @@ namespace PediSANEProtocol.Migrations
         /// Seed
         /// </summary>
         /// <param name="context">database context</param>
-        protected override void Seed(PediSANEProtocol.fpPediSANEProtocolDbContext context)
+        protected override void Seed(global::PediSANEProtocol.fpPediSANEProtocolDbContext context)
         {
 
         }
