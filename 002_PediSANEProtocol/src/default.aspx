@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="default.aspx.cs" Inherits="PediSANEProtocol._default" %>
+<%@ Page Language="C#" AutoEventWireup="true" CodeBehind="default.aspx.cs" Inherits="PediSANEProtocol._default" EnableEventValidation="false" %>
 <%@ Register Src="FormIncident.ascx" TagPrefix="uc" TagName="FormIncident" %>
 <%@ Register Src="PatientMedicalHistory.ascx" TagPrefix="uc" TagName="PatientMedicalHistory" %>
 <%@ Register Src="PatientSocialHistory.ascx" TagPrefix="uc" TagName="PatientSocialHistory" %>
@@ -18,6 +18,7 @@
 </head>
 <body>
     <form id="form1" runat="server">
+        <asp:ScriptManager ID="ScriptManager1" runat="server" />
         <asp:Button ID="btnEdit" runat="server" Text="Edit" OnClick="btnEdit_Click" />
         <asp:Button ID="btnSubmit" runat="server" Text="Save" OnClick="btnSubmit_Click" />
         <asp:Button ID="btnCancel" runat="server" Text="Cancel" OnClick="btnCancel_Click" />

@@ -79,6 +79,15 @@ namespace SecondOpinion
         {
         }
 
+        /// <summary>
+        /// Written without indentation: Mono puts the indentation of a multi-line TextBox inside
+        /// its textarea, ahead of the text, and the browser posts it back as part of the text.
+        /// </summary>
+        protected override void Render(HtmlTextWriter writer)
+        {
+            base.Render(new HtmlTextWriter(writer.InnerWriter, ""));
+        }
+
         protected override void OnPreRenderComplete(EventArgs e)
         {
             // ids are kept once the objects are saved and have them
