@@ -38,7 +38,7 @@ for project in 001_FormPluginTelnoZa 002_PediSANEProtocol; do
 done
 cp "$ROOT"/001_FormPluginTelnoZa/src/*.as?x "$WWW/Plugins/TelnoZa/"
 (cd "$ROOT/002_PediSANEProtocol/src" && find . -name '*.as?x' -exec cp --parents {} "$WWW/Plugins/PediSANEProtocol/" \;)
-cp "$ROOT"/stubs/site/Default.aspx "$WWW/"
+cp "$ROOT"/stubs/site/*.aspx "$WWW/"
 cp "$ROOT"/stubs/site/scripts/*.js "$WWW/scripts/"
 if [ ! -f "$ROOT/.site/npm/node_modules/jquery/dist/jquery.min.js" ]; then
     npm install --silent --no-save --prefix "$ROOT/.site/npm" jquery@2.2.4 >/dev/null

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="ws.cs" Class="PediSANEProtocol.ws.ws" %>
