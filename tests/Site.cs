@@ -15,6 +15,8 @@ namespace Plugins.Tests
     {
         public static readonly string Url = Environment.GetEnvironmentVariable("SITE_URL") ?? ConfigurationManager.AppSettings["SiteUrl"];
         static readonly string DbSuffix = Environment.GetEnvironmentVariable("DB_SUFFIX") ?? "";
+        // read before any request: under Mono the connection strings are gone once HttpClient has read its settings
+        static readonly string ConnectionString = ConfigurationManager.ConnectionStrings["DbContextTelnoZaPlugin"].ConnectionString;
         readonly HttpClient _client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(Url) };
 
         public Page Get(string path)
@@ -67,7 +69,7 @@ namespace Plugins.Tests
         /// <summary>Rows of a plug-in table in the site's own database (name without the suffix a side-by-side run adds).</summary>
         public static List<Dictionary<string, object>> Query(string database, string sql, params object[] values)
         {
-            var builder = new MySqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["DbContextTelnoZaPlugin"].ConnectionString) { Database = database + DbSuffix };
+            var builder = new MySqlConnectionStringBuilder(ConnectionString) { Database = database + DbSuffix };
             using (var connection = new MySqlConnection(builder.ConnectionString))
             {
                 connection.Open();

@@ -127,14 +127,14 @@ namespace FormPlugin_TelnoZa
             {
                 if (Page.Request["__EVENTARGUMENT"].ToString() == "PatialPostBack")
                 {
-                    using (new UnitOfWorkScope())
+                    using (new SecondOpinion.UnitOfWorkScope())
                     {
                         RefreshComments();
                     }
                 }
                 else if (Page.Request["__EVENTARGUMENT"].ToString() == "PatialPostBackScrollBottom")
                 {
-                    using (new UnitOfWorkScope())
+                    using (new SecondOpinion.UnitOfWorkScope())
                     {
                         RefreshComments();
                         string script = @"scrollToBottom(true);";
@@ -375,7 +375,7 @@ namespace FormPlugin_TelnoZa
 
         protected void lstvComments_ItemCommand(object sender, ListViewCommandEventArgs e)
         {
-            using (var uow = new UnitOfWorkScope())
+            using (var uow = new SecondOpinion.UnitOfWorkScope())
             {
                 if (e.CommandName == "EditComment")
                 {
@@ -497,7 +497,7 @@ namespace FormPlugin_TelnoZa
 
             if (comment.Length > 0)
             {
-                using (var uow = new UnitOfWorkScope())
+                using (var uow = new SecondOpinion.UnitOfWorkScope())
                 {
                     Comment newComment = uow.DbContext.Create<Comment>();
                     newComment.Author = SecondOpinionBus.Instance.Dal.GetUserByUserID(this.CurrentUserID);

@@ -398,40 +398,40 @@ namespace FormPlugin_TelnoZa
                     //Clear Lesion data
                     trLesionA.Attributes.CssStyle.Add("display", "none");
                     trLesionARead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionASrc.Value = "";
+                    hidLesionASrc.Value = imgLesionA.ImageUrl = "";
                     trLesionB.Attributes.CssStyle.Add("display", "none");
                     trLesionBRead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionBSrc.Value = "";
+                    hidLesionBSrc.Value = imgLesionB.ImageUrl = "";
                     trLesionC.Attributes.CssStyle.Add("display", "none");
                     trLesionCRead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionCSrc.Value = "";
+                    hidLesionCSrc.Value = imgLesionC.ImageUrl = "";
                     trLesionD.Attributes.CssStyle.Add("display", "none");
                     trLesionDRead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionDSrc.Value = "";
+                    hidLesionDSrc.Value = imgLesionD.ImageUrl = "";
                     trLesionE.Attributes.CssStyle.Add("display", "none");
                     trLesionERead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionESrc.Value = "";
+                    hidLesionESrc.Value = imgLesionE.ImageUrl = "";
                     trLesionF.Attributes.CssStyle.Add("display", "none");
                     trLesionFRead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionFSrc.Value = "";
+                    hidLesionFSrc.Value = imgLesionF.ImageUrl = "";
                     trLesionG.Attributes.CssStyle.Add("display", "none");
                     trLesionGRead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionGSrc.Value = "";
+                    hidLesionGSrc.Value = imgLesionG.ImageUrl = "";
                     trLesionH.Attributes.CssStyle.Add("display", "none");
                     trLesionHRead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionHSrc.Value = "";
+                    hidLesionHSrc.Value = imgLesionH.ImageUrl = "";
                     trLesionI.Attributes.CssStyle.Add("display", "none");
                     trLesionIRead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionISrc.Value = "";
+                    hidLesionISrc.Value = imgLesionI.ImageUrl = "";
                     trLesionJ.Attributes.CssStyle.Add("display", "none");
                     trLesionJRead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionJSrc.Value = "";
+                    hidLesionJSrc.Value = imgLesionJ.ImageUrl = "";
                     trLesionK.Attributes.CssStyle.Add("display", "none");
                     trLesionKRead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionKSrc.Value = "";
+                    hidLesionKSrc.Value = imgLesionK.ImageUrl = "";
                     trLesionL.Attributes.CssStyle.Add("display", "none");
                     trLesionLRead.Attributes.CssStyle.Add("display", "none");
-                    hidLesionLSrc.Value = "";
+                    hidLesionLSrc.Value = imgLesionL.ImageUrl = "";
 
                     //DGM Images
                     if (labresults != null)
@@ -798,7 +798,7 @@ namespace FormPlugin_TelnoZa
                     {
                         Referral = uow.DbContext.Create<Referral>();
                         DateTime dtNow;
-                        Patient.UpdatedDt = dtNow = DateTime.Now;
+                        Referral.UpdatedDt = dtNow = DateTime.Now;
                         Referral.CreatedDt = dtNow;
                         Referral.Author = CurrentUser;
                         uow.DbContext.Add(Referral);
