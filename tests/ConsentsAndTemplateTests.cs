@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -53,7 +54,7 @@ namespace Plugins.Tests
 
         static string Link(Page page, string id)
         {
-            return System.Web.HttpUtility.HtmlDecode(Regex.Match(page.Html, "id=\"" + id + "\"[^>]*href=\"([^\"]*)\"").Groups[1].Value);
+            return WebUtility.HtmlDecode(Regex.Match(page.Html, "id=\"" + id + "\"[^>]*href=\"([^\"]*)\"").Groups[1].Value);
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -104,7 +105,7 @@ namespace Plugins.Tests
 
             var editing = site.Click(opened, "btnEdit");
             string list = Regex.Match(editing.Html, "id=\"ucPhysical_lstSkin\"[^>]*>(.*?)</select>", RegexOptions.Singleline).Groups[1].Value;
-            Assert.Equal(new[] { "WNL", "Bruising", "Scar & graze" }, Regex.Matches(list, ">([^<]*)</option>").Cast<Match>().Select(m => System.Web.HttpUtility.HtmlDecode(m.Groups[1].Value)));
+            Assert.Equal(new[] { "WNL", "Bruising", "Scar & graze" }, Regex.Matches(list, ">([^<]*)</option>").Cast<Match>().Select(m => WebUtility.HtmlDecode(m.Groups[1].Value)));
 
             var again = site.Click(editing, "btnSubmit", new Dictionary<string, string> { { "hidlstSkin", "Abrasions" }, { "hidlstEEquip", "Otoscope,,,Colposcope" } });
             Assert.Equal("abras", Row("physicalexam", id)["Skin"]);

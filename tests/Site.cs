@@ -5,18 +5,18 @@ using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
-using System.Web;
 using MySql.Data.MySqlClient;
 
 namespace Plugins.Tests
 {
-    /// <summary>A browser's session with the started site: it gets pages and posts their forms back with every field.</summary>
+    /// <summary>
+    /// A browser's session with the started site: it gets pages and posts their forms back with every field.
+    /// (No System.Web here: under Mono, its first use swaps the test process's configuration for a web one.)
+    /// </summary>
     public class Site
     {
         public static readonly string Url = Environment.GetEnvironmentVariable("SITE_URL") ?? ConfigurationManager.AppSettings["SiteUrl"];
         static readonly string DbSuffix = Environment.GetEnvironmentVariable("DB_SUFFIX") ?? "";
-        // read before the first request: under Mono, the connection strings are gone from the configuration once HttpClient has run
-        static readonly string Connection = ConfigurationManager.ConnectionStrings["DbContextTelnoZaPlugin"].ConnectionString;
         readonly HttpClient _client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(Url) };
 
         public Page Get(string path)
@@ -57,7 +57,7 @@ namespace Plugins.Tests
             string body = Regex.Match(html, "<table id=\"" + table + "\">(.*?)</table>", RegexOptions.Singleline).Groups[1].Value;
             return Regex.Matches(body, "<tr>(.*?)</tr>", RegexOptions.Singleline).Cast<Match>()
                 .Select(r => Regex.Matches(r.Groups[1].Value, "<td>(.*?)</td>", RegexOptions.Singleline).Cast<Match>()
-                    .Select(c => HttpUtility.HtmlDecode(Regex.Replace(c.Groups[1].Value, "<[^>]*>", " ").Trim())).ToArray())
+                    .Select(c => WebUtility.HtmlDecode(Regex.Replace(c.Groups[1].Value, "<[^>]*>", " ").Trim())).ToArray())
                 .ToList();
         }
 
@@ -69,7 +69,7 @@ namespace Plugins.Tests
         /// <summary>Rows of a plug-in table in the site's own database (name without the suffix a side-by-side run adds).</summary>
         public static List<Dictionary<string, object>> Query(string database, string sql, params object[] values)
         {
-            var builder = new MySqlConnectionStringBuilder(Connection) { Database = database + DbSuffix };
+            var builder = new MySqlConnectionStringBuilder(ConfigurationManager.ConnectionStrings["DbContextTelnoZaPlugin"].ConnectionString) { Database = database + DbSuffix };
             using (var connection = new MySqlConnection(builder.ConnectionString))
             {
                 connection.Open();
@@ -98,7 +98,7 @@ namespace Plugins.Tests
             Html = html;
             Status = status;
             var form = Regex.Match(html, "<form[^>]*action=\"([^\"]*)\"");
-            Action = form.Success ? Resolve(HttpUtility.HtmlDecode(form.Groups[1].Value)) : path;
+            Action = form.Success ? Resolve(WebUtility.HtmlDecode(form.Groups[1].Value)) : path;
             foreach (Match input in Regex.Matches(html, "<input[^>]*>", RegexOptions.IgnoreCase))
             {
                 string type = Attribute(input.Value, "type") ?? "text", name = Attribute(input.Value, "name");
@@ -109,7 +109,7 @@ namespace Plugins.Tests
                 Fields[name] = Attribute(input.Value, "value") ?? (type == "checkbox" || type == "radio" ? "on" : "");
             }
             foreach (Match area in Regex.Matches(html, "<textarea([^>]*)>(.*?)</textarea>", RegexOptions.Singleline | RegexOptions.IgnoreCase))
-                Fields[Attribute(area.Groups[1].Value, "name")] = HttpUtility.HtmlDecode(Regex.Replace(area.Groups[2].Value, "^\r?\n", ""));
+                Fields[Attribute(area.Groups[1].Value, "name")] = WebUtility.HtmlDecode(Regex.Replace(area.Groups[2].Value, "^\r?\n", ""));
             foreach (Match select in Regex.Matches(html, "<select([^>]*)>(.*?)</select>", RegexOptions.Singleline | RegexOptions.IgnoreCase))
             {
                 var options = Regex.Matches(select.Groups[2].Value, "<option[^>]*>", RegexOptions.IgnoreCase).Cast<Match>().ToList();
@@ -130,7 +130,7 @@ namespace Plugins.Tests
         static string Attribute(string tag, string name)
         {
             var match = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"", RegexOptions.IgnoreCase);
-            return match.Success ? HttpUtility.HtmlDecode(match.Groups[1].Value) : null;
+            return match.Success ? WebUtility.HtmlDecode(match.Groups[1].Value) : null;
         }
 
         /// <summary>The name a control posts under, found from its id (ids may be prefixed by naming containers).</summary>
@@ -155,7 +155,7 @@ namespace Plugins.Tests
         public string Text(string id)
         {
             var match = Regex.Match(Html, "<(\\w+)[^>]*id=\"[^\"]*" + Regex.Escape(id) + "\"[^>]*>(.*?)</\\1>", RegexOptions.Singleline);
-            return match.Success ? HttpUtility.HtmlDecode(Regex.Replace(match.Groups[2].Value, "<[^>]*>", " ")).Trim() : null;
+            return match.Success ? WebUtility.HtmlDecode(Regex.Replace(match.Groups[2].Value, "<[^>]*>", " ")).Trim() : null;
         }
 
         public bool Has(string id)
