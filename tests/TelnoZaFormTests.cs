@@ -295,18 +295,18 @@ namespace Plugins.Tests
             Assert.Contains("First look", page.Text("comments"));
 
             page = site.PostBack(site.PostBack(page, "btnEditComment"), "btnSaveEditComment", fields: new Dictionary<string, string> { ["txtEditComment"] = "First look: LSIL" });
-            page = site.PostBack(site.PostBack(page, "btnReplyComment"), "btnSaveReplyComment", fields: new Dictionary<string, string> { ["txtReplyComment"] = "Agreed" });
+            page = site.PostBack(site.PostBack(page, "btnReplyComment"), "btnSaveReplyComment", fields: new Dictionary<string, string> { ["txtReplyComment"] = "Agreed\nBiopsy at 3:00" });
 
             var comments = site.HostRows("comments").Where(r => r[4] == documentID).ToList();
             Assert.Equal(3, comments.Count);
             Assert.Equal(new[] { comments[0][1], "0", "False", "First look" }, new[] { comments[0][1], comments[0][2], comments[0][3], comments[0][6] });
             Assert.Equal(new[] { comments[0][1], "0", "True", "First look: LSIL" }, new[] { comments[1][1], comments[1][2], comments[1][3], comments[1][6] });
-            Assert.Equal(new[] { comments[0][1], "True", "Agreed" }, new[] { comments[2][2], comments[2][3], comments[2][6] });
+            Assert.Equal(new[] { comments[0][1], "True", "Agreed\r\nBiopsy at 3:00" }, new[] { comments[2][2], comments[2][3], comments[2][6] });
 
             var threaded = Regex.Matches(page.Html, "class=\"comment\" style=\"margin-left:(\\d+)px;\">.*?<div class=\"comment-text\">(.*?)</div>(.*?)</div>", RegexOptions.Singleline)
                 .Cast<Match>().Select(m => m.Groups[1].Value + " " + m.Groups[2].Value + (m.Groups[3].Value.Contains("btnEditComment") ? " editable" : "")).ToList();
             // a comment with a reply can no longer be edited; the reply can
-            Assert.Equal(new[] { "0 First look: LSIL", "30 Agreed editable" }, threaded);
+            Assert.Equal(new[] { "0 First look: LSIL", "30 Agreed<br />Biopsy at 3:00 editable" }, threaded);
         }
     }
 }

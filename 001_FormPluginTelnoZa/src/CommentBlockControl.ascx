@@ -17,12 +17,12 @@
                             <asp:LinkButton ID="btnReplyComment" runat="server" CommandName="ReplyComment" CommandArgument='<%# Eval("CommentID") %>' Text="Reply" />
                         </asp:PlaceHolder>
                         <asp:Panel runat="server" DefaultButton="btnSaveEditComment" Visible='<%# (int)Eval("CommentID") == CommentIDInEdit %>'>
-                            <asp:TextBox ID="txtEditComment" runat="server" Text='<%# Eval("Content") %>' />
+                            <asp:TextBox ID="txtEditComment" runat="server" TextMode="MultiLine" Rows="3" Text='<%# Eval("Content") %>' />
                             <asp:LinkButton ID="btnSaveEditComment" runat="server" CommandName="SaveEditComment" CommandArgument='<%# Eval("CommentID") %>' Text="Save" />
                             <asp:LinkButton ID="btnCancelEditComment" runat="server" CommandName="CancelEditComment" CommandArgument='<%# Eval("CommentID") %>' Text="Cancel" />
                         </asp:Panel>
                         <asp:Panel ID="pnlReplyComment" runat="server" DefaultButton="btnSaveReplyComment">
-                            <asp:TextBox ID="txtReplyComment" runat="server" />
+                            <asp:TextBox ID="txtReplyComment" runat="server" TextMode="MultiLine" Rows="3" />
                             <asp:LinkButton ID="btnSaveReplyComment" runat="server" CommandName="SaveReplyComment" CommandArgument='<%# Eval("CommentID") %>' Text="Save reply" />
                             <asp:LinkButton ID="btnCancelReplyComment" runat="server" CommandName="CancelReplyComment" CommandArgument='<%# Eval("CommentID") %>' Text="Cancel" />
                         </asp:Panel>
@@ -35,7 +35,7 @@
         <ContentTemplate>
             <asp:LinkButton ID="btnAddComment" runat="server" OnClick="btnAddComment_Click" Text="Add a comment" />
             <asp:Panel ID="pnlAddComment" runat="server" Visible="false" DefaultButton="btnSaveAddComment">
-                <asp:TextBox ID="txtAddComment" runat="server" />
+                <asp:TextBox ID="txtAddComment" runat="server" TextMode="MultiLine" Rows="3" />
                 <asp:Button ID="btnSaveAddComment" runat="server" OnClick="btnSaveAddComment_Click" Text="Save comment" />
                 <asp:LinkButton ID="btnCancelAddComment" runat="server" ClientIDMode="Static" OnClick="btnCancelAddComment_Click" Text="Cancel" />
             </asp:Panel>
