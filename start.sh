@@ -58,6 +58,7 @@ events { worker_connections 64; }
 http {
     include /etc/nginx/mime.types;
     access_log off;
+    charset utf-8;
     client_max_body_size 20m;
     server {
         listen 127.0.0.1:$PORT;

@@ -14,6 +14,7 @@ namespace SecondOpinion.DataModel
     {
         static readonly object Sync = new object();
         static Dictionary<Type, List<object>> _tables;
+        static readonly Dictionary<Type, int> LastIDs = new Dictionary<Type, int>();
         readonly List<object> _added = new List<object>();
         readonly List<object> _removed = new List<object>();
 
@@ -103,8 +104,15 @@ namespace SecondOpinion.DataModel
             Type type = entity.GetType();
             var key = type.GetProperty(type.Name + "ID");
             List<object> rows = Table(type);
-            if (key != null && (int)key.GetValue(entity) == 0)
-                key.SetValue(entity, rows.Select(r => (int)key.GetValue(r)).DefaultIfEmpty(0).Max() + 1);
+            if (key != null)
+            {
+                // as a database's identity: an id once given is not given again, even after a delete
+                int last;
+                LastIDs.TryGetValue(type, out last);
+                if ((int)key.GetValue(entity) == 0)
+                    key.SetValue(entity, last + 1);
+                LastIDs[type] = Math.Max(last, (int)key.GetValue(entity));
+            }
             if (!rows.Contains(entity))
                 rows.Add(entity);
         }
