@@ -3,7 +3,6 @@
 <!DOCTYPE html>
 <html>
 <head runat="server">
-    <meta charset="utf-8" />
     <title>DALMETEC High Resolution Anoscopy Report</title>
     <link id="cssStyles" runat="server" rel="stylesheet" type="text/css" />
     <style>

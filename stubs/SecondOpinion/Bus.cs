@@ -115,8 +115,8 @@ namespace SecondOpinion.Dal
             var uow = new SODbContext();
             uow.Add(comment);
             uow.SaveChanges();
-            foreach (var owner in new[] { comment.Document?.Comments, comment.Referral?.Comments, comment.Patient?.Comments })
-                owner?.Add(comment);
+            foreach (var owner in SODbContext.OwnersOf(comment))
+                owner.Add(comment);
         }
     }
 }

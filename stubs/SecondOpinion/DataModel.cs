@@ -57,10 +57,6 @@ namespace SecondOpinion.DataModel
         public IQueryable<PAssembly> PAssemblys { get { return Rows<PAssembly>(); } }
         public IQueryable<DocumentType> DocumentTypes { get { return Rows<DocumentType>(); } }
         public IQueryable<Consent> Consents { get { return Rows<Consent>(); } }
-        public IQueryable<Site> Sites { get { return Rows<Site>(); } }
-        public IQueryable<User> Users { get { return Rows<User>(); } }
-        public IQueryable<Comment> Comments { get { return Rows<Comment>(); } }
-        public IQueryable<AuditParams> AuditEntries { get { return Rows<AuditParams>(); } }
 
         public T Create<T>() where T : class, new()
         {
@@ -90,13 +86,19 @@ namespace SecondOpinion.DataModel
                     Table(entity.GetType()).Remove(entity);
                     var comment = entity as Comment;
                     if (comment != null)
-                        foreach (var owner in new[] { comment.Document?.Comments, comment.Referral?.Comments, comment.Patient?.Comments })
-                            owner?.Remove(comment);
+                        foreach (var owner in OwnersOf(comment))
+                            owner.Remove(comment);
                 }
                 _added.Clear();
                 _removed.Clear();
                 return count;
             }
+        }
+
+        /// <summary>The comment lists of the document, referral and patient a comment is on.</summary>
+        internal static IEnumerable<ICollection<Comment>> OwnersOf(Comment comment)
+        {
+            return new[] { comment.Document?.Comments, comment.Referral?.Comments, comment.Patient?.Comments }.Where(c => c != null);
         }
 
         static void Insert(object entity)
