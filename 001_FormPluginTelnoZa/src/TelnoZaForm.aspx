@@ -72,8 +72,11 @@
 
         $(function () {
             $('input[id^=hidlst]').each(function () {
-                var lstId = this.id.substring(3);
-                if (!byId(lstId)) return;
+                var lstId = this.id.substring(3), lst = byId(lstId);
+                // A list that is not on the page carries nothing on; an empty one takes back what its field held
+                // (a postback answered without loading the document again returns the list without the browser's entries).
+                if (!lst) { this.value = ''; return; }
+                if (!lst.options.length) $.each(this.value.split(',,,'), function (i, t) { if (t) $(lst).append($('<option>').text(t)); });
                 syncList(lstId);
                 $(byId(lstId)).change(function () { $(this).find('option:selected').remove(); syncList(lstId); });
             });
