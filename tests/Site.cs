@@ -42,6 +42,39 @@ namespace Plugins.Tests
             return Post(page, values, fields);
         }
 
+        /// <summary>
+        /// Posts the page's form back as an UpdatePanel's control does, and returns the page as the browser
+        /// then holds it: the panels' new content, with the hidden fields the partial response sets.
+        /// </summary>
+        public Page AsyncPostBack(Page page, string scriptManager, string panel, string control)
+        {
+            string name = page.NameOf(control);
+            var values = new Dictionary<string, string>(page.Fields)
+            {
+                [scriptManager] = name.Substring(0, name.LastIndexOf('$') + 1) + panel + "|" + name,
+                ["__EVENTTARGET"] = name, ["__EVENTARGUMENT"] = "", ["__ASYNCPOST"] = "true"
+            };
+            var request = new HttpRequestMessage(HttpMethod.Post, page.Action) { Content = new FormUrlEncodedContent(values) };
+            request.Headers.Add("X-MicrosoftAjax", "Delta=true");
+            var response = _client.SendAsync(request).Result;
+            string delta = response.Content.ReadAsStringAsync().Result, panels = "";
+            var hidden = new Dictionary<string, string>();
+            // the partial response is a run of length|type|id|content|
+            for (int at = 0; at < delta.Length;)
+            {
+                string[] head = delta.Substring(at).Split(new[] { '|' }, 4);
+                string content = head[3].Substring(0, int.Parse(head[0]));
+                if (head[1] == "updatePanel") panels += content;
+                if (head[1] == "hiddenField") hidden[head[2]] = content;
+                at += head[0].Length + head[1].Length + head[2].Length + 3 + content.Length + 1;
+            }
+            var result = new Page(page.Path, panels, (int)response.StatusCode);
+            foreach (var field in page.Fields.Concat(hidden))
+                if (!result.Fields.ContainsKey(field.Key) || hidden.ContainsKey(field.Key))
+                    result.Fields[field.Key] = field.Value;
+            return result;
+        }
+
         Page Post(Page page, Dictionary<string, string> values, IDictionary<string, string> fields)
         {
             foreach (var field in fields ?? new Dictionary<string, string>())

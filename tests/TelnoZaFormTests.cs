@@ -282,6 +282,19 @@ namespace Plugins.Tests
         }
 
         [Fact]
+        public void AnAddWithTheBoxAsThePartialResponseGaveItSavesNoComment()
+        {
+            var site = new Site();
+            string visibleID = NewVisibleID();
+            SaveExam(site, NewPatientExam(site, visibleID));
+            string documentID = ExamDocumentID(site, visibleID);
+
+            var page = site.AsyncPostBack(site.Get(Form + "?id=" + documentID), "ScriptManager1", "upnlAddComment", "btnAddComment");
+            site.Click(page, "btnSaveAddComment");
+            Assert.DoesNotContain(site.HostRows("comments"), r => r[4] == documentID);
+        }
+
+        [Fact]
         public void CommentsAreAddedEditedByTheirAuthorAndRepliedToInThreads()
         {
             var site = new Site();

@@ -69,18 +69,24 @@ namespace SecondOpinion
             if (document.DocumentType == null || !document.DocumentType.isPlugin)
                 return new HtmlString("");
             return new HtmlString("<a target=\"form\" href=\"" + Encode(ResolveUrl("~/" + document.DocumentType.ViewPageName) + "?id=" + document.DocumentID) + "\">Open</a>"
-                + " <form method=\"post\" style=\"display:inline\"><input type=\"hidden\" name=\"delete\" value=\"" + document.DocumentID + "\" /><button type=\"submit\">Delete</button></form>");
+                + (DeleteMethod(document) == null ? "" : " <form method=\"post\" style=\"display:inline\"><input type=\"hidden\" name=\"delete\" value=\"" + document.DocumentID + "\" /><button type=\"submit\">Delete</button></form>"));
+        }
+
+        /// <summary>The public delete(int) of the form class registered for the document's type, or null.</summary>
+        static MethodInfo DeleteMethod(Document document)
+        {
+            PAssembly registration = document?.DocumentType?.PAssembly;
+            if (registration == null)
+                return null;
+            Type formType = Assembly.Load(registration.DLL.Replace(".dll", "")).GetType(registration.Namespece + "." + registration.FormClass, true);
+            return formType.GetMethod("delete", new[] { typeof(int) });
         }
 
         /// <summary>Deletes a document through the form class registered for its type.</summary>
         static bool Delete(int documentID)
         {
-            PAssembly registration = SecondOpinionBus.Instance.Dal.GetDocumentByDocumentID(documentID)?.DocumentType?.PAssembly;
-            if (registration == null)
-                return false;
-            Type formType = Assembly.Load(registration.DLL.Replace(".dll", "")).GetType(registration.Namespece + "." + registration.FormClass, true);
-            MethodInfo delete = formType.GetMethod("delete");
-            return delete != null && (bool)delete.Invoke(Activator.CreateInstance(formType), new object[] { documentID });
+            MethodInfo delete = DeleteMethod(SecondOpinionBus.Instance.Dal.GetDocumentByDocumentID(documentID));
+            return delete != null && (bool)delete.Invoke(Activator.CreateInstance(delete.ReflectedType), new object[] { documentID });
         }
     }
 }

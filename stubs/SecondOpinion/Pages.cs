@@ -3,7 +3,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Web;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 using SecondOpinion.DataModel;
 
 namespace SecondOpinion
@@ -82,10 +84,44 @@ namespace SecondOpinion
         /// <summary>
         /// Written without indentation: Mono puts the indentation of a multi-line TextBox inside
         /// its textarea, ahead of the text, and the browser posts it back as part of the text.
+        /// An UpdatePanel writes a partial response through a writer of its own, so its content is
+        /// written the same way.
         /// </summary>
         protected override void Render(HtmlTextWriter writer)
         {
+            foreach (UpdatePanel panel in Descendants(this).OfType<UpdatePanel>())
+                panel.ContentTemplateContainer.SetRenderMethodDelegate((output, container) =>
+                {
+                    var unindented = new HtmlTextWriter(output.InnerWriter, "");
+                    foreach (Control child in container.Controls)
+                        child.RenderControl(unindented);
+                    unindented.Flush();
+                });
             base.Render(new HtmlTextWriter(writer.InnerWriter, ""));
+        }
+
+        static IEnumerable<Control> Descendants(Control control)
+        {
+            return control.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(Descendants(child)));
+        }
+
+        /// <summary>
+        /// The host's form page offers, for each text box with data-categoryName, that category's
+        /// values as choices (an HTML datalist); any other text can still be typed.
+        /// </summary>
+        void OfferCategoryValues()
+        {
+            var names = new List<string>();
+            foreach (TextBox textBox in Descendants(this).OfType<TextBox>().Where(t => !string.IsNullOrEmpty(t.Attributes["data-categoryName"])))
+            {
+                if (!names.Contains(textBox.Attributes["data-categoryName"]))
+                    names.Add(textBox.Attributes["data-categoryName"]);
+                textBox.Attributes["list"] = "categoryValues" + names.IndexOf(textBox.Attributes["data-categoryName"]);
+            }
+            if (Form != null && names.Count > 0)
+                Form.Controls.Add(new LiteralControl(string.Concat(names.Select((name, i) => "<datalist id=\"categoryValues" + i + "\">"
+                    + string.Concat(SODbContext.Rows<Category>().Where(c => c.Name == name).Select(c => "<option value=\"" + HttpUtility.HtmlAttributeEncode(c.Value) + "\"></option>"))
+                    + "</datalist>"))));
         }
 
         protected override void OnPreRenderComplete(EventArgs e)
@@ -94,6 +130,7 @@ namespace SecondOpinion
             if (_document != null) ViewState["so.DocumentID"] = _document.DocumentID;
             if (_patient != null) ViewState["so.PatientID"] = _patient.PatientID;
             if (_referral != null) ViewState["so.ReferralID"] = _referral.ReferralID;
+            OfferCategoryValues();
             base.OnPreRenderComplete(e);
         }
 
