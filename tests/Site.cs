@@ -69,9 +69,9 @@ namespace Plugins.Tests
                 at += head[0].Length + head[1].Length + head[2].Length + 3 + content.Length + 1;
             }
             var result = new Page(page.Path, panels, (int)response.StatusCode);
-            foreach (var field in page.Fields.Concat(hidden))
-                if (!result.Fields.ContainsKey(field.Key) || hidden.ContainsKey(field.Key))
-                    result.Fields[field.Key] = field.Value;
+            // fields outside the panels stay as they were; the hidden fields take the response's values
+            foreach (var field in page.Fields.Where(f => !result.Fields.ContainsKey(f.Key)).Concat(hidden))
+                result.Fields[field.Key] = field.Value;
             return result;
         }
 

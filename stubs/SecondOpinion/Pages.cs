@@ -112,11 +112,14 @@ namespace SecondOpinion
         void OfferCategoryValues()
         {
             var names = new List<string>();
-            foreach (TextBox textBox in Descendants(this).OfType<TextBox>().Where(t => !string.IsNullOrEmpty(t.Attributes["data-categoryName"])))
+            foreach (TextBox textBox in Descendants(this).OfType<TextBox>())
             {
-                if (!names.Contains(textBox.Attributes["data-categoryName"]))
-                    names.Add(textBox.Attributes["data-categoryName"]);
-                textBox.Attributes["list"] = "categoryValues" + names.IndexOf(textBox.Attributes["data-categoryName"]);
+                string name = textBox.Attributes["data-categoryName"];
+                if (string.IsNullOrEmpty(name))
+                    continue;
+                if (!names.Contains(name))
+                    names.Add(name);
+                textBox.Attributes["list"] = "categoryValues" + names.IndexOf(name);
             }
             if (Form != null && names.Count > 0)
                 Form.Controls.Add(new LiteralControl(string.Concat(names.Select((name, i) => "<datalist id=\"categoryValues" + i + "\">"
