@@ -46,7 +46,7 @@ namespace Plugins.Tests
         {
             var site = new Site();
             string hpi = "Itching " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            NewExamOnReferral1(site, hpi);
+            string examID = NewExamOnReferral1(site, hpi);
 
             var page = site.Get(Report + "?pidt=Referral&pid=1");
             Assert.True(page.Has("pnlEdit"));
@@ -89,6 +89,11 @@ namespace Plugins.Tests
             var audit = site.HostRows("audit").Last(r => r[8] == documentID);
             Assert.Equal(new[] { "Open", "Form", "dkeller" }, audit.Skip(1).Take(3));
             Assert.Equal("HighResAnoscopyReport", audit[9]);
+
+            // an exam with "Other" checked among a lesion's characteristics and no text for it still opens, on both pages
+            Site.Query("fptelnoza", "UPDATE telnoza SET dgm_ac___41 = '1', lesion_a_char_o = NULL WHERE DocumentID = @0", int.Parse(examID));
+            Assert.Matches("<option value=\"Acetowhite\">", site.Get(Report + "?pidt=Referral&pid=1").Html);
+            Assert.Contains("Acetowhite", site.Get(Exam + "?id=" + examID).Text("lblLesionARead"));
         }
 
         [Fact]
@@ -170,15 +175,17 @@ namespace Plugins.Tests
             byte[] jpeg = File.ReadAllBytes(((string)paths["exam_image1"]).Replace('\\', '/'));
             byte[] other = jpeg.Concat(new byte[] { 0 }).ToArray();
             File.Delete(((string)paths["exam_image1"]).Replace('\\', '/'));
-            Site.Query("fptelnoza", "UPDATE uclalabresult SET exam_image1 = @0, exam_image2 = @1 WHERE DocumentID = @2",
-                Convert.ToBase64String(jpeg), Convert.ToBase64String(other), int.Parse(documentID));
+            Site.Query("fptelnoza", "UPDATE uclalabresult SET exam_image1 = @0, exam_image2 = @1, exam_image4 = @2 WHERE DocumentID = @3",
+                Convert.ToBase64String(jpeg), Convert.ToBase64String(other), "to follow, on paper", int.Parse(documentID));
 
             Assert.Equal(200, site.Get("Plugins/TelnoZa/FixBase64ToRef.aspx").Status);
 
             var fixedPaths = Site.Query("fptelnoza", select, int.Parse(documentID)).Single();
             string folder = "/1/" + documentID + "/Lesion";
-            for (int i = 1; i <= 5; i++)
+            foreach (int i in new[] { 1, 2, 3, 5 })
                 Assert.EndsWith(folder + "ABCDE"[i - 1] + ".jpg", ((string)fixedPaths["exam_image" + i]).Replace('\\', '/'));
+            // a field that holds no image keeps its text
+            Assert.Equal("to follow, on paper", fixedPaths["exam_image4"]);
             Assert.Equal(paths["exam_image3"], fixedPaths["exam_image3"]);
             Assert.Equal(jpeg, File.ReadAllBytes(((string)fixedPaths["exam_image1"]).Replace('\\', '/')));
             Assert.Equal(other, File.ReadAllBytes(((string)fixedPaths["exam_image2"]).Replace('\\', '/')));

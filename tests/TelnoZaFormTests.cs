@@ -57,6 +57,14 @@ namespace Plugins.Tests
             return site.HostRows("documents").Last(r => r[2] == "DALMETEC Anoscopy" && r[3] == patientID);
         }
 
+        /// <summary>A new exam saved under the seed's patient 1, whose image document lesion A takes; its document id.</summary>
+        static string SavedExamOfPatient1(Site site)
+        {
+            site.Install();
+            SaveExam(site, site.Get(Form + "?pidt=Patient&pid=1"));
+            return ExamDocumentRow(site, "1")[0];
+        }
+
         static string ExamDocumentID(Site site, string visibleID)
         {
             return ExamDocumentRow(site, PatientRow(site, visibleID)[0])[0];
@@ -122,8 +130,8 @@ namespace Plugins.Tests
             var lab = Site.Query("fptelnoza", "SELECT exam_image1, exam_image2 FROM uclalabresult WHERE DocumentID = @0", int.Parse(documentID)).Single();
             string lesionA = ((string)lab["exam_image1"]).Replace('\\', '/'), lesionB = ((string)lab["exam_image2"]).Replace('\\', '/');
             Assert.EndsWith("/" + patient[0] + "/" + documentID + "/LesionA.jpg", lesionA);
-            byte[] image = File.ReadAllBytes(lesionA);
-            Assert.Equal(new byte[] { 0xFF, 0xD8 }, image.Take(2));
+            // lesion A names the seed's image document, which is patient 1's: this patient's exam takes no image from it
+            Assert.Equal(0, new FileInfo(lesionA).Length);
             Assert.Equal(0, new FileInfo(lesionB).Length);
         }
 
@@ -191,9 +199,7 @@ namespace Plugins.Tests
         public void OpenShowsTheReadPanelWithDisplayValuesAndLesionImagesAndAuditsOpen()
         {
             var site = new Site();
-            string visibleID = NewVisibleID();
-            SaveExam(site, NewPatientExam(site, visibleID));
-            string documentID = ExamDocumentID(site, visibleID);
+            string documentID = SavedExamOfPatient1(site);
 
             var page = site.Get(Form + "?id=" + documentID);
             Assert.True(page.Has("pnlRead"));
@@ -214,9 +220,7 @@ namespace Plugins.Tests
         public void EditCancelAndSubmitAgain()
         {
             var site = new Site();
-            string visibleID = NewVisibleID();
-            SaveExam(site, NewPatientExam(site, visibleID));
-            string documentID = ExamDocumentID(site, visibleID);
+            string documentID = SavedExamOfPatient1(site);
 
             var edit = site.Click(site.Get(Form + "?id=" + documentID), "btnEdit");
             Assert.True(edit.Has("pnlEdit"));
@@ -320,6 +324,10 @@ namespace Plugins.Tests
                 .Cast<Match>().Select(m => m.Groups[1].Value + " " + m.Groups[2].Value + (m.Groups[3].Value.Contains("btnEditComment") ? " editable" : "")).ToList();
             // a comment with a reply can no longer be edited; the reply can
             Assert.Equal(new[] { "0 First look: LSIL", "30 Agreed<br />Biopsy at 3:00 editable" }, threaded);
+
+            // a refresh of the comments on a form with no document yet shows none
+            var refreshed = site.PostBack(site.Get(Form + "?pidt=Site&pid=1"), "upnlComments", "PatialPostBack");
+            Assert.Equal(200, refreshed.Status);
         }
     }
 }

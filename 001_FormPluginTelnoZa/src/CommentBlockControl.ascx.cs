@@ -273,7 +273,7 @@ namespace FormPlugin_TelnoZa
             DateTime now = DateTime.Now;
 
             // extract comments based on type
-            ICollection<Comment> comments = null;
+            ICollection<Comment> comments = new List<Comment>();
             if (Document != null)
                 comments = Document.Comments;
             else if (Referral != null)

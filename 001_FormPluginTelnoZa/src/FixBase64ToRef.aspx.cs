@@ -51,27 +51,27 @@ namespace FormPlugin_TelnoZa
                     {
                         File.WriteAllBytes(imgA, Convert.FromBase64String(l.exam_image1));
                     }
-                    catch { }
+                    catch { imgA = l.exam_image1; }
                     try
                     {
                         File.WriteAllBytes(imgB, Convert.FromBase64String(l.exam_image2));
                     }
-                    catch { }
+                    catch { imgB = l.exam_image2; }
                     try
                     {
                         File.WriteAllBytes(imgC, Convert.FromBase64String(l.exam_image3));
                     }
-                    catch { }
+                    catch { imgC = l.exam_image3; }
                     try
                     {
                         File.WriteAllBytes(imgD, Convert.FromBase64String(l.exam_image4));
                     }
-                    catch { }
+                    catch { imgD = l.exam_image4; }
                     try
                     {
                         File.WriteAllBytes(imgE, Convert.FromBase64String(l.exam_image5));
                     }
-                    catch { }
+                    catch { imgE = l.exam_image5; }
 
                     l.exam_image1 = imgA;
                     l.exam_image2 = imgB;

@@ -525,7 +525,7 @@ namespace FormPlugin_TelnoZa
                     if (value == "1")
                     {
                         prop = anoscopy.GetType().GetProperty(categoryOtherFieldName); // Other field result name
-                        value = prop.GetValue(anoscopy, null).ToString();
+                        value = Convert.ToString(prop.GetValue(anoscopy, null));
 
                         // Entries are separated by ",,," and empty pieces are dropped. For example
                         // "wart,,,,,,ulcer" yields ["wart","ulcer"].

@@ -124,7 +124,7 @@ namespace FormPlugin_TelnoZa {
                     document.ViewPageName = "Plugins/TelnoZa/HighResAnoscopyReport.aspx";
                     document.LargeIcon = "telnoza-128.png";
                     document.ParentIDType = "Referral";
-                    document.PAssembly = pass;
+                    document.PAssembly = scope.DbContext.PAssemblys.First(p => p.FormClass == "HighResAnoscopyReport");
                     scope.DbContext.Add(document);
                     scope.SaveChanges();
                 }

@@ -160,7 +160,8 @@ namespace FormPlugin_TelnoZa
 
             var newImage = new Bitmap(newWidth, newHeight);
 
-            Graphics.FromImage(newImage).DrawImage(image, 0, 0, newWidth, newHeight);
+            using (var graphics = Graphics.FromImage(newImage))
+                graphics.DrawImage(image, 0, 0, newWidth, newHeight);
             return newImage;
         }
 
@@ -845,6 +846,7 @@ namespace FormPlugin_TelnoZa
                     SOOEMRAPI.updatePatient(Patient, CurrentUserID);
 
                     // Create Document if new
+                    bool isNewDocument = Document == null;
                     if (Document == null)
                     {
                         Document doc = CreateDocument(uow, "8edc76d8-05d8-472a-8b03-54f03ca89c01", string.Empty, "Referral");
@@ -856,7 +858,7 @@ namespace FormPlugin_TelnoZa
                     }
 
                     // Log Submit
-                    LogSubmit(isNewPat);
+                    LogSubmit(isNewDocument);
 
                     CommentBlockControl1.DisplayComments(Document);
                 }
@@ -1149,8 +1151,9 @@ namespace FormPlugin_TelnoZa
                     {
                         using (var uow = new SecondOpinion.UnitOfWorkScope())
                         {
+                            // only a document of this form's patient gives the image
                             Document doc = uow.DbContext.Documents
-                                .Where(d => d.DocumentID == docID).FirstOrDefault();
+                                .Where(d => d.DocumentID == docID && d.Patient.PatientID == Patient.PatientID).FirstOrDefault();
 
                             if (doc != null)
                             {
@@ -1159,6 +1162,7 @@ namespace FormPlugin_TelnoZa
                                 System.Drawing.Image imgFloat = System.Drawing.Image.FromFile(imagePath);
 
                                 byte[] imageInBytesFloat = imageToByteArray(imgFloat);
+                                imgFloat.Dispose();
 
                                 exam_image = Convert.ToBase64String(imageInBytesFloat);
                             }
@@ -1205,7 +1209,7 @@ namespace FormPlugin_TelnoZa
                     if (val == "1")
                     {
                         prop = anoscopy.GetType().GetProperty(catOtherFieldName);
-                        val = prop.GetValue(anoscopy, null).ToString();
+                        val = Convert.ToString(prop.GetValue(anoscopy, null));
 
                         string[] valA = val.Split(new string[] { ",,," }, StringSplitOptions.RemoveEmptyEntries);
 

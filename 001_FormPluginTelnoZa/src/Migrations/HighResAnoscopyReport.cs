@@ -31,13 +31,19 @@ namespace FormPlugin_TelnoZa.Migrations
                 "'2015-10-09 11:43:00', '2015-10-09 11:43:00', '1', 'b9fd5b75-e636-4780-87d9-421709d1314e', " +
                 "(select `PAssemblyID` from `secondopinionnet`.`passembly` where `FormClass` = 'HighResAnoscopyReport'))", false);
 
+            // Back to the plug-in's own database, where the migration history row is written next.
+            using (var context = new fpTelnoZaDbContext())
+                Sql("USE `" + context.Database.Connection.Database + "`", false);
         }
         
         /// <summary>
-        /// Down drops only the table; the passembly and documenttype rows inserted by Up remain.
+        /// Down removes the documenttype and passembly rows inserted by Up, so that Up can run again,
+        /// and drops the table.
         /// </summary>
         public override void Down()
         {
+            Sql("DELETE FROM `secondopinionnet`.`documenttype` WHERE `GUID` = 'b9fd5b75-e636-4780-87d9-421709d1314e'", false);
+            Sql("DELETE FROM `secondopinionnet`.`passembly` WHERE `FormClass` = 'HighResAnoscopyReport'", false);
             DropTable("highresanoscopyreport");
         }
     }
