@@ -132,14 +132,25 @@ namespace Plugins.Tests
             Assert.True(!editing.Has("btnEdit") && editing.Has("btnSubmit") && editing.Has("btnCancel"));
             Assert.Equal("118 cm", editing.Fields[editing.NameOf("txtHeight")]);
 
-            var cancelled = site.Click(editing, "btnCancel", new Dictionary<string, string> { { "txtHeight", "unsaved" } });
+            var cancelled = site.Click(editing, "btnCancel", new Dictionary<string, string> { { "txtHeight", "unsaved" }, { "chkMOnsetNA", "on" } });
             Assert.Equal(new[] { 12, 0 }, new[] { Panels(cancelled, "pnlRead"), Panels(cancelled, "pnlEdit") });
             Assert.Equal("118 cm", Label(cancelled, "lblHeight"));
-            Assert.Equal("118 cm", site.Click(cancelled, "btnEdit").Fields[editing.NameOf("txtHeight")]);
+            var reopened = site.Click(cancelled, "btnEdit");
+            Assert.Equal("118 cm", reopened.Fields[editing.NameOf("txtHeight")]);
+            // the N/A box checked and cancelled is unchecked again, as saved
+            Assert.False(reopened.Fields.ContainsKey(editing.NameOf("chkMOnsetNA")));
 
-            var again = site.Click(site.Click(cancelled, "btnEdit"), "btnSubmit", new Dictionary<string, string> { { "txtHeight", "119 cm" } });
+            var again = site.Click(reopened, "btnSubmit", new Dictionary<string, string>
+            {
+                { "txtHeight", "119 cm" }, { "txtPCP", "Lee & Park <Pediatrics>" }, { "txtRespAddr", "Flat 2 <rear>" },
+                { "txtButtocks", "Bruise < 2 cm" }, { "txtGenExamAssessBody", "Findings <normal> & consistent" }
+            });
             Assert.Equal("119 cm", Label(again, "lblHeight"));
             Assert.Equal("119 cm", Row("physicalexam", id)["Height"]);
+            Assert.False(Convert.ToBoolean(Row("medicalhistory", id)["MOnsetNA"]));
+            // typed text is shown as text
+            Assert.Equal(new[] { "Lee &amp; Park &lt;Pediatrics&gt;", "Flat 2 &lt;rear&gt;", "Bruise &lt; 2 cm", "Findings &lt;normal&gt; &amp; consistent" },
+                new[] { Label(again, "lblPCP"), Label(again, "lblRespAddr"), Label(again, "lblButtocks"), Label(again, "lblGenExAssess") });
         }
     }
 }

@@ -61,7 +61,7 @@ namespace PediSANEProtocol
 
                     if (assessment != null)
                     {
-                        txtGenExamAssessBody.Text = lblGenExAssess.Text = assessment.GenExAsses;
+                        lblGenExAssess.Text = HttpUtility.HtmlEncode(txtGenExamAssessBody.Text = assessment.GenExAsses);
                     }
                 }
             }

@@ -61,16 +61,16 @@ namespace PediSANEProtocol
 
                     if (deExam != null)
                     {                        
-                        txtButtocks.Text = lblButtocks.Text = deExam.Buttocks;
-                        txtButtDesc.Text = lblButtDesc.Text = deExam.ButtDesc;
-                        txtAnus.Text = lblAnus.Text = deExam.Anus;
-                        txtAnusDesc.Text = lblAnusDesc.Text = deExam.AnusDesc;
-                        txtPSkin.Text = lblPSkin.Text = deExam.PSkin;
-                        txtPSkinDesc.Text = lblPSkinDesc.Text = deExam.PSkinDesc;
-                        txtAVerge.Text = lblAVerge.Text = deExam.AVerge;
-                        txtAVergeDesc.Text = lblAVergeDesc.Text = deExam.AVergeDesc;
-                        txtAnalDi.Text = lblAnalDi.Text = deExam.AnalDi;
-                        txtAnalDiDesc.Text = lblAnalDiDesc.Text = deExam.AnalDiDesc;
+                        lblButtocks.Text = HttpUtility.HtmlEncode(txtButtocks.Text = deExam.Buttocks);
+                        lblButtDesc.Text = HttpUtility.HtmlEncode(txtButtDesc.Text = deExam.ButtDesc);
+                        lblAnus.Text = HttpUtility.HtmlEncode(txtAnus.Text = deExam.Anus);
+                        lblAnusDesc.Text = HttpUtility.HtmlEncode(txtAnusDesc.Text = deExam.AnusDesc);
+                        lblPSkin.Text = HttpUtility.HtmlEncode(txtPSkin.Text = deExam.PSkin);
+                        lblPSkinDesc.Text = HttpUtility.HtmlEncode(txtPSkinDesc.Text = deExam.PSkinDesc);
+                        lblAVerge.Text = HttpUtility.HtmlEncode(txtAVerge.Text = deExam.AVerge);
+                        lblAVergeDesc.Text = HttpUtility.HtmlEncode(txtAVergeDesc.Text = deExam.AVergeDesc);
+                        lblAnalDi.Text = HttpUtility.HtmlEncode(txtAnalDi.Text = deExam.AnalDi);
+                        lblAnalDiDesc.Text = HttpUtility.HtmlEncode(txtAnalDiDesc.Text = deExam.AnalDiDesc);
                     }
                 }
             }

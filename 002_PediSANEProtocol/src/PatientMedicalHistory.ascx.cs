@@ -119,52 +119,51 @@ namespace PediSANEProtocol
                     // if we have loaded the entity, i.e. found it in the database, we will show the values of the record 
                     if (entity != null)
                     {
-                        txtPCP.Text = lblPCP.Text = entity.PCP;
+                        lblPCP.Text = HttpUtility.HtmlEncode(txtPCP.Text = entity.PCP);
                         
-                        txtPCPPhone.Text = lblPCPPhone.Text = entity.PCPPhone;
+                        lblPCPPhone.Text = HttpUtility.HtmlEncode(txtPCPPhone.Text = entity.PCPPhone);
                         
-                        txtPCPAddr1.Text = lblPCPAddr1.Text = entity.PCPAddr1;
+                        lblPCPAddr1.Text = HttpUtility.HtmlEncode(txtPCPAddr1.Text = entity.PCPAddr1);
                         
                         // The last visit date is kept as a string, so whatever format was saved is
                         // shown back unchanged.
-                        txtPCPLVst.Text = lblPCPLVst.Text = entity.PCPLVst;
+                        lblPCPLVst.Text = HttpUtility.HtmlEncode(txtPCPLVst.Text = entity.PCPLVst);
                         
-                        txtMedOther.Text = lblMedOther.Text = entity.MedOther;
+                        lblMedOther.Text = HttpUtility.HtmlEncode(txtMedOther.Text = entity.MedOther);
                         
-                        txtImmDesc.Text = lblImmDesc.Text = entity.ImmDesc;
+                        lblImmDesc.Text = HttpUtility.HtmlEncode(txtImmDesc.Text = entity.ImmDesc);
                         
-                        txtHPVVac.Text = lblHPVVac.Text = entity.HPVVac;
+                        lblHPVVac.Text = HttpUtility.HtmlEncode(txtHPVVac.Text = entity.HPVVac);
                         
-                        txtPMedProb.Text = lblPMedProb.Text = entity.PMedProb;
+                        lblPMedProb.Text = HttpUtility.HtmlEncode(txtPMedProb.Text = entity.PMedProb);
                         
-                        txtPHospED.Text = lblPHospED.Text = entity.PHospED;
+                        lblPHospED.Text = HttpUtility.HtmlEncode(txtPHospED.Text = entity.PHospED);
                         
-                        txtPSurg.Text = lblPSurg.Text = entity.PSurg;
+                        lblPSurg.Text = HttpUtility.HtmlEncode(txtPSurg.Text = entity.PSurg);
                         
-                        txtPInjury.Text = lblPInjury.Text = entity.PInjury;
+                        lblPInjury.Text = HttpUtility.HtmlEncode(txtPInjury.Text = entity.PInjury);
                         
-                        txtRInjDesc.Text = lblRInjDesc.Text = entity.RInjDesc;
+                        lblRInjDesc.Text = HttpUtility.HtmlEncode(txtRInjDesc.Text = entity.RInjDesc);
                         
-                        txtHSADesc.Text = lblHSADesc.Text = entity.HSADesc;
+                        lblHSADesc.Text = HttpUtility.HtmlEncode(txtHSADesc.Text = entity.HSADesc);
                         
-                        txtMenOnset.Text = lblMenOnset.Text = entity.MenOnset;
+                        lblMenOnset.Text = HttpUtility.HtmlEncode(txtMenOnset.Text = entity.MenOnset);
                         
-                        // Only ever sets the box to checked; a false value leaves the box as it
-                        // was instead of clearing it.
-                        if (entity.MOnsetNA) { chkMOnsetNA.Checked = true; }
+                        // The box shows the stored value, so a false value clears a box left checked.
+                        chkMOnsetNA.Checked = entity.MOnsetNA;
                         
                         // The radio pair and the label must agree; a false value shows "No" and
                         // checks the No button.
                         if (entity.MensCurr) { lblMensCurr.Text = "Yes"; rbMensCurrYes.Checked = true; }
                         else { lblMensCurr.Text = "No"; rbMensCurrNo.Checked = true; }
 
-                        txtLMP.Text = lblLMP.Text = entity.LMP;
+                        lblLMP.Text = HttpUtility.HtmlEncode(txtLMP.Text = entity.LMP);
 
-                        txtMenLMPDesc.Text = lblMenLMPDesc.Text = entity.MenLMPDesc;
+                        lblMenLMPDesc.Text = HttpUtility.HtmlEncode(txtMenLMPDesc.Text = entity.MenLMPDesc);
                         
-                        txtAllergies.Text = lblAllergies.Text = entity.Allergies;
+                        lblAllergies.Text = HttpUtility.HtmlEncode(txtAllergies.Text = entity.Allergies);
                         
-                        txtCurrentMeds.Text = lblCurrentMeds.Text = entity.CurrMeds;
+                        lblCurrentMeds.Text = HttpUtility.HtmlEncode(txtCurrentMeds.Text = entity.CurrMeds);
 
                     }
                 }

@@ -126,30 +126,30 @@ namespace PediSANEProtocol
                     {
                         // Each value goes to both the edit text box and the read label, so
                         // switching modes later shows the same data without reloading.
-                        txtRespAddr.Text = lblRespAddr.Text = entity.RespAddr;
+                        lblRespAddr.Text = HttpUtility.HtmlEncode(txtRespAddr.Text = entity.RespAddr);
 
                         // Rows 1 to 5 each hold three fields (N, A, R) and follow the same
                         // pattern; a new row needs the matching property, label, text box and
                         // submit line.
-                        txtHome1N1.Text = lblHome1N1.Text = entity.Home1N1;
-                        txtHome1A1.Text = lblHome1A1.Text = entity.Home1A1;
-                        txtHome1R1.Text = lblHome1R1.Text = entity.Home1R1;
+                        lblHome1N1.Text = HttpUtility.HtmlEncode(txtHome1N1.Text = entity.Home1N1);
+                        lblHome1A1.Text = HttpUtility.HtmlEncode(txtHome1A1.Text = entity.Home1A1);
+                        lblHome1R1.Text = HttpUtility.HtmlEncode(txtHome1R1.Text = entity.Home1R1);
                         
-                        txtHome1N2.Text = lblHome1N2.Text = entity.Home1N2;
-                        txtHome1A2.Text = lblHome1A2.Text = entity.Home1A2;
-                        txtHome1R2.Text = lblHome1R2.Text = entity.Home1R2;
+                        lblHome1N2.Text = HttpUtility.HtmlEncode(txtHome1N2.Text = entity.Home1N2);
+                        lblHome1A2.Text = HttpUtility.HtmlEncode(txtHome1A2.Text = entity.Home1A2);
+                        lblHome1R2.Text = HttpUtility.HtmlEncode(txtHome1R2.Text = entity.Home1R2);
                         
-                        txtHome1N3.Text = lblHome1N3.Text = entity.Home1N3;
-                        txtHome1A3.Text = lblHome1A3.Text = entity.Home1A3;
-                        txtHome1R3.Text = lblHome1R3.Text = entity.Home1R3;
+                        lblHome1N3.Text = HttpUtility.HtmlEncode(txtHome1N3.Text = entity.Home1N3);
+                        lblHome1A3.Text = HttpUtility.HtmlEncode(txtHome1A3.Text = entity.Home1A3);
+                        lblHome1R3.Text = HttpUtility.HtmlEncode(txtHome1R3.Text = entity.Home1R3);
                         
-                        txtHome1N4.Text = lblHome1N4.Text = entity.Home1N4;
-                        txtHome1A4.Text = lblHome1A4.Text = entity.Home1A4;
-                        txtHome1R4.Text = lblHome1R4.Text = entity.Home1R4;
+                        lblHome1N4.Text = HttpUtility.HtmlEncode(txtHome1N4.Text = entity.Home1N4);
+                        lblHome1A4.Text = HttpUtility.HtmlEncode(txtHome1A4.Text = entity.Home1A4);
+                        lblHome1R4.Text = HttpUtility.HtmlEncode(txtHome1R4.Text = entity.Home1R4);
                         
-                        txtHome1N5.Text = lblHome1N5.Text = entity.Home1N5;
-                        txtHome1A5.Text = lblHome1A5.Text = entity.Home1A5;
-                        txtHome1R5.Text = lblHome1R5.Text = entity.Home1R5;
+                        lblHome1N5.Text = HttpUtility.HtmlEncode(txtHome1N5.Text = entity.Home1N5);
+                        lblHome1A5.Text = HttpUtility.HtmlEncode(txtHome1A5.Text = entity.Home1A5);
+                        lblHome1R5.Text = HttpUtility.HtmlEncode(txtHome1R5.Text = entity.Home1R5);
                     }
                 }
             }

@@ -36,7 +36,7 @@ namespace PediSANEProtocol
             {
                 if (ViewState["site"] == null)
                 {
-                    ViewState["site"] = new List<SecondOpinion.Doctor>();
+                    ViewState["site"] = new SecondOpinion.Site();
                 }
                 return (SecondOpinion.Site)ViewState["site"];
             }

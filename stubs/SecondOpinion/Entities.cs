@@ -150,11 +150,6 @@ namespace SecondOpinion
     }
 
     [Serializable]
-    public class Doctor
-    {
-    }
-
-    [Serializable]
     public class Template
     {
     }

@@ -40,6 +40,10 @@ namespace PediSANEProtocol.ws
         {
             var resp = new ConsentsResp();
 
+            // Only a signed-in caller gets a patient's consents.
+            if (Session["UserID"] == null)
+                return resp;
+
             using (var uow = new SecondOpinion.UnitOfWorkScope())            
             {
                 var PatientID = uow.DbContext.Documents.Where(d => d.DocumentID == request.DocumentId).Select(d => d.Patient.PatientID).FirstOrDefault();
