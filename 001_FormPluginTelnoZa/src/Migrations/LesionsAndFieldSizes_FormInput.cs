@@ -3,7 +3,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System;
     using System.Data.Entity.Migrations;
     
-    public sealed partial class LesionsAndFieldSizes_9 : DbMigration
+    public sealed partial class LesionsAndFieldSizes_FormInput : DbMigration
     {
         /// <summary>
         /// Adds ten columns for each of lesions 1 to 11 to dbo.FormInput, 110 columns in all (11 ×

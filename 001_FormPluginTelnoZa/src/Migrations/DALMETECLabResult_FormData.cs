@@ -3,7 +3,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System;
     using System.Data.Entity.Migrations;
     
-    public partial class DALMETECLabResult_3 : DbMigration
+    public partial class DALMETECLabResult_FormData : DbMigration
     {
         /// <summary>
         /// Applies this schema step when the database moves forward past this migration. Entity

@@ -3,7 +3,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System;
     using System.Data.Entity.Migrations;
     
-    public partial class FullUCLAnoscopy_5 : DbMigration
+    public partial class FullUCLAnoscopy_Instance : DbMigration
     {
         /// <summary>
         /// Up creates the single table that holds one anoscopy form per record. Id is an identity

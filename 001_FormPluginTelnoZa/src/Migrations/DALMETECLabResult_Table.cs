@@ -2,7 +2,7 @@ using System.Data.Entity.Migrations;
 using System.Data.Entity.Migrations.Infrastructure;
 
 namespace FormPlugin_TelnoZa.Migrations {
-    public sealed partial class DALMETECLabResult_2 : DbMigration {
+    public sealed partial class DALMETECLabResult_Table : DbMigration {
         /// <summary>
         /// Up builds the table in one CreateTable call, so the whole column set, its types and
         /// nullability are fixed at the moment this migration is applied. Changing a column later

@@ -2,7 +2,7 @@ namespace FormPlugin_TelnoZa.Migrations {
     using System;
     using System.Data.Entity.Migrations;
     
-    public partial class FullUCLAnoscopy_8 : DbMigration {
+    public partial class FullUCLAnoscopy_Procedure : DbMigration {
         public override void Up() {
             // The first argument of String is nullable, so these three columns are NOT NULL and
             // hold at most 50 characters. Existing rows and every later insert must supply a

@@ -3,7 +3,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System;
     using System.Data.Entity.Migrations;
     
-    public sealed partial class LesionsAndFieldSizes_12 : DbMigration
+    public sealed partial class LesionsAndFieldSizes_FormAnoscopies : DbMigration
     {
         /// <summary>
         /// Adds 34 required string columns to FormDalmetecAnoscopies. Every column shares the same

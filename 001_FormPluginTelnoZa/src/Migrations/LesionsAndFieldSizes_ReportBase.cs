@@ -5,7 +5,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System.Data.Entity.Migrations.Builders;
     using System.Data.Entity.Migrations.Model;
     
-    public partial class LesionsAndFieldSizes_7 : DbMigration
+    public partial class LesionsAndFieldSizes_ReportBase : DbMigration
     {
         /// <summary>
         /// Both tables share the same leading bookkeeping columns: RowType_c, Created_c, AddedBy_c,

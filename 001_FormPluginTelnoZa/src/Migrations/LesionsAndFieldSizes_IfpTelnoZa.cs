@@ -3,7 +3,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System;
     using System.Data.Entity.Migrations;
     
-    public sealed partial class LesionsAndFieldSizes_20 : DbMigration
+    public sealed partial class LesionsAndFieldSizes_IfpTelnoZa : DbMigration
     {
         /// <summary>
         /// Replaces the lesion-detail columns with twenty-one text columns, LARect1 to LARect21.

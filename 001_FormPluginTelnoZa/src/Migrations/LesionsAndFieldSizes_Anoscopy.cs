@@ -5,7 +5,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System.Data.Entity.Migrations.Builders;
     using System.Data.Entity.Migrations.Model;
     
-    public partial class LesionsAndFieldSizes_14 : DbMigration
+    public partial class LesionsAndFieldSizes_Anoscopy : DbMigration
     {
         /// <summary>
         /// Applies the schema change in order: eight field size columns, then the lesion columns in

@@ -3,7 +3,7 @@ namespace FormPlugin_TelnoZa.Migrations
     using System;
     using System.Data.Entity.Migrations;
     
-    public sealed partial class LesionsAndFieldSizes_10 : DbMigration
+    public sealed partial class LesionsAndFieldSizes_FormInputAnoscopies : DbMigration
     {
         /// <summary>
         /// Adds sixteen nullable text columns in four groups (LesionSize, LesionLocation,

@@ -2,7 +2,7 @@ namespace FormPlugin_TelnoZa.Migrations {
     using System;
     using System.Data.Entity.Migrations;
     
-    public partial class LesionsAndFieldSizes_5 : DbMigration {
+    public partial class LesionsAndFieldSizes_AnoscopyReport : DbMigration {
         /// <summary>
         /// Adds one metadata column per report field to dbo.AnoscopyReport. No nullable flag or
         /// default is given, so each column is nullable and existing rows get NULL, which lets the
