@@ -64,19 +64,17 @@ namespace PediSANEProtocol
     /// </summary>
     string buildLabelForCheckBoxes (List<CheckBox> checkBoxes)
     {
-      var newChk = new StringBuilder();
+      var sb = new StringBuilder();
 
       foreach (var cb in checkBoxes)
 
         if (cb.Checked == true)
 
-          newChk.Append(cb.Text + ", ");
-
-      var chk = newChk.ToString();
+          sb.Append(cb.Text + ", ");
 
       // TrimEnd(' ') runs before TrimEnd(',') because the builder always ends in ", ". Swapping
       // them would leave the comma in place.
-      return chk.TrimEnd(' ').TrimEnd(',');
+      return sb.ToString().TrimEnd(' ').TrimEnd(',');
     }
 
     /// <summary>

@@ -77,28 +77,28 @@ namespace PediSANEProtocol
             // row leaves every field blank.
             if (Document != null)
             {
-                MaleGenitalExam newRecord = null;
+                MaleGenitalExam record = null;
 
                 // scope the load to there is resources availiable when needed and dispose of them when they are not needed
                 using (UnitOfWorkScope scope = new UnitOfWorkScope())
                 {
                     // load the database info saved
-                    newRecord = scope.DbContext.MaleGenitalExams.Where(e => e.DocumentID == this.Document.DocumentID).FirstOrDefault();
+                    record = scope.DbContext.MaleGenitalExams.Where(e => e.DocumentID == this.Document.DocumentID).FirstOrDefault();
 
                     //make sure the file we loaded were not null
-                    if (newRecord != null)
+                    if (record != null)
                     {
                         //set the record values to what it should be to have the last saved
-                        lblCirCum.Text = HttpUtility.HtmlEncode(txtCirCum.Text = newRecord.CirCum);
+                        lblCirCum.Text = HttpUtility.HtmlEncode(txtCirCum.Text = record.CirCum);
                         // Each assignment fills the edit textbox first and then HTML-encodes the
                         // same value into the read-only label, so both views show the saved text.
-                        lblUDisch.Text = HttpUtility.HtmlEncode(txtUDisch.Text = newRecord.UDisch);
-                        lblTestes.Text = HttpUtility.HtmlEncode(txtTestes.Text = newRecord.Testes);
-                        lblGPenis.Text = HttpUtility.HtmlEncode(txtGPenis.Text = newRecord.GPenis);
-                        lblGPenisDesc.Text = HttpUtility.HtmlEncode(txtGPenisDesc.Text = newRecord.GPenisDesc);
-                        lblUrethMeat.Text = HttpUtility.HtmlEncode(txtUrethMeat.Text = newRecord.UreathMeat);
-                        lblUrMeatDesc.Text = HttpUtility.HtmlEncode(txtUrMeatDesc.Text = newRecord.UrMeatDesc);
-                        lblMaleGenOth.Text = HttpUtility.HtmlEncode(txtMaleGenOth.Text = newRecord.MaleGenOth);
+                        lblUDisch.Text = HttpUtility.HtmlEncode(txtUDisch.Text = record.UDisch);
+                        lblTestes.Text = HttpUtility.HtmlEncode(txtTestes.Text = record.Testes);
+                        lblGPenis.Text = HttpUtility.HtmlEncode(txtGPenis.Text = record.GPenis);
+                        lblGPenisDesc.Text = HttpUtility.HtmlEncode(txtGPenisDesc.Text = record.GPenisDesc);
+                        lblUrethMeat.Text = HttpUtility.HtmlEncode(txtUrethMeat.Text = record.UreathMeat);
+                        lblUrMeatDesc.Text = HttpUtility.HtmlEncode(txtUrMeatDesc.Text = record.UrMeatDesc);
+                        lblMaleGenOth.Text = HttpUtility.HtmlEncode(txtMaleGenOth.Text = record.MaleGenOth);
                     }
                 }
             }

@@ -51,26 +51,26 @@ namespace PediSANEProtocol
         {
             if (Document != null)
             {
-                AnoRectalExam deExam = null;
+                AnoRectalExam anoRectalExam = null;
                 using (UnitOfWorkScope scope = new UnitOfWorkScope())
                 {
                     //If we are editing, this will be where the Data is
-                    deExam = scope.DbContext.AnoRectalExams
+                    anoRectalExam = scope.DbContext.AnoRectalExams
                         .Where(e => e.DocumentID == Document.DocumentID)
                         .FirstOrDefault();
 
-                    if (deExam != null)
+                    if (anoRectalExam != null)
                     {                        
-                        lblButtocks.Text = HttpUtility.HtmlEncode(txtButtocks.Text = deExam.Buttocks);
-                        lblButtDesc.Text = HttpUtility.HtmlEncode(txtButtDesc.Text = deExam.ButtDesc);
-                        lblAnus.Text = HttpUtility.HtmlEncode(txtAnus.Text = deExam.Anus);
-                        lblAnusDesc.Text = HttpUtility.HtmlEncode(txtAnusDesc.Text = deExam.AnusDesc);
-                        lblPSkin.Text = HttpUtility.HtmlEncode(txtPSkin.Text = deExam.PSkin);
-                        lblPSkinDesc.Text = HttpUtility.HtmlEncode(txtPSkinDesc.Text = deExam.PSkinDesc);
-                        lblAVerge.Text = HttpUtility.HtmlEncode(txtAVerge.Text = deExam.AVerge);
-                        lblAVergeDesc.Text = HttpUtility.HtmlEncode(txtAVergeDesc.Text = deExam.AVergeDesc);
-                        lblAnalDi.Text = HttpUtility.HtmlEncode(txtAnalDi.Text = deExam.AnalDi);
-                        lblAnalDiDesc.Text = HttpUtility.HtmlEncode(txtAnalDiDesc.Text = deExam.AnalDiDesc);
+                        lblButtocks.Text = HttpUtility.HtmlEncode(txtButtocks.Text = anoRectalExam.Buttocks);
+                        lblButtDesc.Text = HttpUtility.HtmlEncode(txtButtDesc.Text = anoRectalExam.ButtDesc);
+                        lblAnus.Text = HttpUtility.HtmlEncode(txtAnus.Text = anoRectalExam.Anus);
+                        lblAnusDesc.Text = HttpUtility.HtmlEncode(txtAnusDesc.Text = anoRectalExam.AnusDesc);
+                        lblPSkin.Text = HttpUtility.HtmlEncode(txtPSkin.Text = anoRectalExam.PSkin);
+                        lblPSkinDesc.Text = HttpUtility.HtmlEncode(txtPSkinDesc.Text = anoRectalExam.PSkinDesc);
+                        lblAVerge.Text = HttpUtility.HtmlEncode(txtAVerge.Text = anoRectalExam.AVerge);
+                        lblAVergeDesc.Text = HttpUtility.HtmlEncode(txtAVergeDesc.Text = anoRectalExam.AVergeDesc);
+                        lblAnalDi.Text = HttpUtility.HtmlEncode(txtAnalDi.Text = anoRectalExam.AnalDi);
+                        lblAnalDiDesc.Text = HttpUtility.HtmlEncode(txtAnalDiDesc.Text = anoRectalExam.AnalDiDesc);
                     }
                 }
             }

@@ -84,21 +84,21 @@ namespace PediSANEProtocol
 
             if (this.Document != null)
             {
-                PlanOfCareAlternative newPCPlanOfCareAlt = null;
+                PlanOfCareAlternative planOfCareAlt = null;
 
                 using (var unitOfWork = new UnitOfWorkScope())
                 {
 
-                    newPCPlanOfCareAlt = unitOfWork.DbContext.PlanOfCareAlternatives
+                    planOfCareAlt = unitOfWork.DbContext.PlanOfCareAlternatives
                         .Where(p => p.DocumentID == Document.DocumentID)
                         .FirstOrDefault();
         
-                    if (newPCPlanOfCareAlt != null)
+                    if (planOfCareAlt != null)
                     {
-                        this.txtPlanOfCareAltBody.Text = newPCPlanOfCareAlt.PlanOfCare;
+                        this.txtPlanOfCareAltBody.Text = planOfCareAlt.PlanOfCare;
                         // Encoded for the label because the stored text is shown as markup in read
                         // mode.
-                        this.lblPlanOfCareAlt.Text = HttpUtility.HtmlEncode(newPCPlanOfCareAlt.PlanOfCare);
+                        this.lblPlanOfCareAlt.Text = HttpUtility.HtmlEncode(planOfCareAlt.PlanOfCare);
                     }
                 }
             }
@@ -152,8 +152,7 @@ namespace PediSANEProtocol
                 }
             }
 
-            bool itemSubmitted = true;
-            return itemSubmitted;
+            return true;
         }
 
         #region TemplateLinking

@@ -23,7 +23,7 @@ namespace PediSANEProtocol
     /// <summary>
     /// Backing field for the primary key. The property name maps to the key column as written.
     /// </summary>
-    private int _EmmergEmerg;
+    private int _FemaleGenitalExamID;
     private int _DocumentID;
     private string _LabMaj;
     private string _LabMajDesc;
@@ -63,11 +63,11 @@ namespace PediSANEProtocol
     /// instead.
     /// </summary>
     [Key]
-    public int EmmergEmerg
+    public int FemaleGenitalExamID
     {
-      get { return _EmmergEmerg; }
+      get { return _FemaleGenitalExamID; }
 
-      set { _EmmergEmerg = value; }
+      set { _FemaleGenitalExamID = value; }
     }
 
     /// <summary>
