@@ -125,14 +125,14 @@ namespace FormPlugin_TelnoZa
 
             if (Page.Request["__EVENTARGUMENT"] != null)
             {
-                if (Page.Request["__EVENTARGUMENT"].ToString() == "PatialPostBack")
+                if (Page.Request["__EVENTARGUMENT"] == "PatialPostBack")
                 {
                     using (new SecondOpinion.UnitOfWorkScope())
                     {
                         RefreshComments();
                     }
                 }
-                else if (Page.Request["__EVENTARGUMENT"].ToString() == "PatialPostBackScrollBottom")
+                else if (Page.Request["__EVENTARGUMENT"] == "PatialPostBackScrollBottom")
                 {
                     using (new SecondOpinion.UnitOfWorkScope())
                     {

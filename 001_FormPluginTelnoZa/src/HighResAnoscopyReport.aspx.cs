@@ -434,7 +434,7 @@ namespace FormPlugin_TelnoZa
             }
             using (var unitOfWork = new UnitOfWorkScope())
             {
-                DALMETECHighResAnoscopyReport result = (DALMETECHighResAnoscopyReport)unitOfWork.DbContext.DALMETECHighResAnoscopyReports.Where(a => a.DocumentID == Document.DocumentID).FirstOrDefault();
+                DALMETECHighResAnoscopyReport result = unitOfWork.DbContext.DALMETECHighResAnoscopyReports.Where(a => a.DocumentID == Document.DocumentID).FirstOrDefault();
 
                 if (result == null)
                 {
@@ -586,8 +586,7 @@ namespace FormPlugin_TelnoZa
         private System.Drawing.Image byteArrayToImage(byte[] byteArrayIn)
         {
             System.IO.MemoryStream ms = new System.IO.MemoryStream(byteArrayIn);
-            System.Drawing.Image returnImage = System.Drawing.Image.FromStream(ms);
-            return returnImage;
+            return System.Drawing.Image.FromStream(ms);
         }
 
         /// <summary>

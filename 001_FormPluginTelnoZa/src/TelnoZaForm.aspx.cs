@@ -145,8 +145,7 @@ namespace FormPlugin_TelnoZa
         private System.Drawing.Image byteArrayToImage(byte[] byteArrayIn)
         {
             MemoryStream ms = new MemoryStream(byteArrayIn);
-            System.Drawing.Image returnImage = System.Drawing.Image.FromStream(ms);
-            return returnImage;
+            return System.Drawing.Image.FromStream(ms);
         }
 
         public static System.Drawing.Image ScaleImage(System.Drawing.Image image, int maxWidth, int maxHeight)
@@ -438,152 +437,152 @@ namespace FormPlugin_TelnoZa
                     if (labresults != null)
                     {
                         //Lesion A
-                        string exam_image1 = getBase64StringFromLocation(labresults.exam_image1);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        string base64String = getBase64StringFromLocation(labresults.exam_image1);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionA.Attributes.CssStyle.Remove("display");
                             trLesionARead.Attributes.CssStyle.Remove("display");
-                            imgLesionA.ImageUrl = imgLesionARead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionA.ImageUrl = imgLesionARead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionAClock.Text = CatResultToVal(txtLesionAClock, anoscopy.dgm_a, uow);
                             lblLesionARead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionAClock.Text);
                             lblLesionARead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionAChars, txtAddLesionAChars, anoscopy, uow, "dgm_ac___");
                         }
 
                         //Lesion B
-                        exam_image1 = getBase64StringFromLocation(labresults.exam_image2);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        base64String = getBase64StringFromLocation(labresults.exam_image2);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionB.Attributes.CssStyle.Remove("display");
                             trLesionBRead.Attributes.CssStyle.Remove("display");
-                            imgLesionB.ImageUrl = imgLesionBRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionB.ImageUrl = imgLesionBRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionBClock.Text = CatResultToVal(txtLesionBClock, anoscopy.dgm_b, uow);
                             lblLesionBRead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionBClock.Text);
                             lblLesionBRead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionBChars, txtAddLesionBChars, anoscopy, uow, "dgm_bc___");
                         }
 
                         //Lesion C
-                        exam_image1 = getBase64StringFromLocation(labresults.exam_image3);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        base64String = getBase64StringFromLocation(labresults.exam_image3);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionC.Attributes.CssStyle.Remove("display");
                             trLesionCRead.Attributes.CssStyle.Remove("display");
-                            imgLesionC.ImageUrl = imgLesionCRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionC.ImageUrl = imgLesionCRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionCClock.Text = CatResultToVal(txtLesionCClock, anoscopy.dgm_c, uow);
                             lblLesionCRead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionCClock.Text);
                             lblLesionCRead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionCChars, txtAddLesionCChars, anoscopy, uow, "dgm_cc___");
                         }
 
                         //Lesion D
-                        exam_image1 = getBase64StringFromLocation(labresults.exam_image4);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        base64String = getBase64StringFromLocation(labresults.exam_image4);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionD.Attributes.CssStyle.Remove("display");
                             trLesionDRead.Attributes.CssStyle.Remove("display");
-                            imgLesionD.ImageUrl = imgLesionDRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionD.ImageUrl = imgLesionDRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionDClock.Text = CatResultToVal(txtLesionDClock, anoscopy.dgm_d, uow);
                             lblLesionDRead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionDClock.Text);
                             lblLesionDRead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionDChars, txtAddLesionDChars, anoscopy, uow, "dgm_dc___");
                         }
 
                         //Lesion E
-                        exam_image1 = getBase64StringFromLocation(labresults.exam_image5);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        base64String = getBase64StringFromLocation(labresults.exam_image5);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionE.Attributes.CssStyle.Remove("display");
                             trLesionERead.Attributes.CssStyle.Remove("display");
-                            imgLesionE.ImageUrl = imgLesionERead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionE.ImageUrl = imgLesionERead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionEClock.Text = CatResultToVal(txtLesionEClock, anoscopy.dgm_e, uow);
                             lblLesionERead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionEClock.Text);
                             lblLesionERead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionEChars, txtAddLesionEChars, anoscopy, uow, "dgm_ec___");
                         }
 
                         //Lesion F
-                        exam_image1 = getBase64StringFromLocation(labresults.exam_image6);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        base64String = getBase64StringFromLocation(labresults.exam_image6);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionF.Attributes.CssStyle.Remove("display");
                             trLesionFRead.Attributes.CssStyle.Remove("display");
-                            imgLesionF.ImageUrl = imgLesionFRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionF.ImageUrl = imgLesionFRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionFClock.Text = CatResultToVal(txtLesionFClock, anoscopy.dgm_f, uow);
                             lblLesionFRead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionFClock.Text);
                             lblLesionFRead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionFChars, txtAddLesionFChars, anoscopy, uow, "dgm_fc___");
                         }
 
                         //Lesion G
-                        exam_image1 = getBase64StringFromLocation(labresults.exam_image7);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        base64String = getBase64StringFromLocation(labresults.exam_image7);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionG.Attributes.CssStyle.Remove("display");
                             trLesionGRead.Attributes.CssStyle.Remove("display");
-                            imgLesionG.ImageUrl = imgLesionGRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionG.ImageUrl = imgLesionGRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionGClock.Text = CatResultToVal(txtLesionGClock, anoscopy.dgm_g, uow);
                             lblLesionGRead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionGClock.Text);
                             lblLesionGRead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionGChars, txtAddLesionGChars, anoscopy, uow, "dgm_gc___");
                         }
 
                         //Lesion H
-                        exam_image1 = getBase64StringFromLocation(labresults.exam_image8);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        base64String = getBase64StringFromLocation(labresults.exam_image8);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionH.Attributes.CssStyle.Remove("display");
                             trLesionHRead.Attributes.CssStyle.Remove("display");
-                            imgLesionH.ImageUrl = imgLesionHRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionH.ImageUrl = imgLesionHRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionHClock.Text = CatResultToVal(txtLesionHClock, anoscopy.dgm_h, uow);
                             lblLesionHRead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionHClock.Text);
                             lblLesionHRead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionHChars, txtAddLesionHChars, anoscopy, uow, "dgm_hc___");
                         }
 
                         //Lesion I
-                        exam_image1 = getBase64StringFromLocation(labresults.exam_image9);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        base64String = getBase64StringFromLocation(labresults.exam_image9);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionI.Attributes.CssStyle.Remove("display");
                             trLesionIRead.Attributes.CssStyle.Remove("display");
-                            imgLesionI.ImageUrl = imgLesionIRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionI.ImageUrl = imgLesionIRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionIClock.Text = CatResultToVal(txtLesionIClock, anoscopy.dgm_i, uow);
                             lblLesionIRead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionIClock.Text);
                             lblLesionIRead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionIChars, txtAddLesionIChars, anoscopy, uow, "dgm_ic___");
                         }
 
                         //Lesion J
-                        exam_image1 = getBase64StringFromLocation(labresults.exam_image10);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        base64String = getBase64StringFromLocation(labresults.exam_image10);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionJ.Attributes.CssStyle.Remove("display");
                             trLesionJRead.Attributes.CssStyle.Remove("display");
-                            imgLesionJ.ImageUrl = imgLesionJRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionJ.ImageUrl = imgLesionJRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionJClock.Text = CatResultToVal(txtLesionJClock, anoscopy.dgm_j, uow);
                             lblLesionJRead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionJClock.Text);
                             lblLesionJRead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionJChars, txtAddLesionJChars, anoscopy, uow, "dgm_jc___");
                         }
 
                         //Lesion K
-                        exam_image1 = getBase64StringFromLocation(labresults.exam_image11);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        base64String = getBase64StringFromLocation(labresults.exam_image11);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionK.Attributes.CssStyle.Remove("display");
                             trLesionKRead.Attributes.CssStyle.Remove("display");
-                            imgLesionK.ImageUrl = imgLesionKRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionK.ImageUrl = imgLesionKRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionKClock.Text = CatResultToVal(txtLesionKClock, anoscopy.dgm_k, uow);
                             lblLesionKRead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionKClock.Text);
                             lblLesionKRead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionKChars, txtAddLesionKChars, anoscopy, uow, "dgm_kc___");
                         }
 
                         //Lesion L
-                        exam_image1 = getBase64StringFromLocation(labresults.exam_image12);
-                        if (!string.IsNullOrEmpty(exam_image1))
+                        base64String = getBase64StringFromLocation(labresults.exam_image12);
+                        if (!string.IsNullOrEmpty(base64String))
                         {
                             trLesionL.Attributes.CssStyle.Remove("display");
                             trLesionLRead.Attributes.CssStyle.Remove("display");
-                            imgLesionL.ImageUrl = imgLesionLRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(exam_image1)),400,400)));
+                            imgLesionL.ImageUrl = imgLesionLRead.ImageUrl = "data:image/png;base64," + Convert.ToBase64String(imageToByteArray(ScaleImage(byteArrayToImage(Convert.FromBase64String(base64String)),400,400)));
                             txtLesionLClock.Text = CatResultToVal(txtLesionLClock, anoscopy.dgm_l, uow);
                             lblLesionLRead.Text = "Clock Position: " + HttpUtility.HtmlEncode(txtLesionLClock.Text);
                             lblLesionLRead.Text += "<br />Characteristics: <br />" + loadListBoxValues(lstLesionLChars, txtAddLesionLChars, anoscopy, uow, "dgm_lc___");
                         }
 
                         //Evaluate whether a lesion can be added
-                        string s = "evalCanAddLesion();";
-                        ScriptManager.RegisterStartupScript(this, this.GetType(), "evalCanAddLesion", s, true);
+                        string script = "evalCanAddLesion();";
+                        ScriptManager.RegisterStartupScript(this, this.GetType(), "evalCanAddLesion", script, true);
 
                     }
                 }
@@ -895,8 +894,8 @@ namespace FormPlugin_TelnoZa
                 saveValues(anoscopy);
                 saveValues(labresults);
 
-                string script1 = "parent.ObjHandler.navigate('Referral'," + Referral.ReferralID + ");";
-                ScriptManager.RegisterStartupScript(this, this.GetType(), "Navigate", script1, true);
+                string navigateScript = "parent.ObjHandler.navigate('Referral'," + Referral.ReferralID + ");";
+                ScriptManager.RegisterStartupScript(this, this.GetType(), "Navigate", navigateScript, true);
 
                 InEditMode = stayInEditMode;
                 stayInEditMode = false;
@@ -1004,10 +1003,10 @@ namespace FormPlugin_TelnoZa
 
             using (var uow = new UnitOfWorkScope())
             {
-                var sett = uow.DbContext.TelnoZas
+                var storedAnoscopy = uow.DbContext.TelnoZas
                     .Where(s => s.DocumentID == anoscpy.DocumentID).FirstOrDefault();
 
-                PropertyInfo[] properties = sett.GetType().GetProperties();
+                PropertyInfo[] properties = storedAnoscopy.GetType().GetProperties();
                 foreach (PropertyInfo prop in properties)
                 {
                     if (prop.Name.ToLower() != "telnozaid" && prop.Name.ToLower() != "documentid")
@@ -1016,7 +1015,7 @@ namespace FormPlugin_TelnoZa
 
                         object result = objProperty.GetValue(anoscpy, null) == null ? "0" : objProperty.GetValue(anoscpy, null);
 
-                        prop.SetValue(sett, result, null);
+                        prop.SetValue(storedAnoscopy, result, null);
                     }
                 }
 
@@ -1122,7 +1121,7 @@ namespace FormPlugin_TelnoZa
             string exam_image = "";
 
             //Get the image storage id from the data-hidSrc attribute
-            string hidID = ((WebControl)image).Attributes["data-hidSrc"];
+            string hidID = image.Attributes["data-hidSrc"];
 
             //Find the actual control by id from the page control extension
             HiddenField hidSrc = (HiddenField)this.FindControl(hidID);

@@ -44,17 +44,17 @@ namespace FormPlugin_TelnoZa
 
         public void Add<T>(T entity) where T : class
         {
-            ((IDbSet<T>)(this.Set<T>())).Add(entity);
+            this.Set<T>().Add(entity);
         }
 
         public void Remove<T>(T entity) where T : class
         {
-            ((IDbSet<T>)(this.Set<T>())).Remove(entity);
+            this.Set<T>().Remove(entity);
         }
 
         public T Create<T>() where T : class
         {
-            return ((IDbSet<T>)(this.Set<T>())).Create();
+            return this.Set<T>().Create();
         }
 
         public void RemoveByID<T>(object id) where T : class, new()
