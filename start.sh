@@ -33,11 +33,11 @@ sleep 1
 
 # assemble the site
 rm -rf "$WWW" && mkdir -p "$WWW/bin" "$WWW/scripts" "$WWW/App_Data/documents" "$WWW/Plugins/TelnoZa" "$WWW/Plugins/PediSANEProtocol" "$RUN"
-for project in 001_FormPluginTelnoZa 002_PediSANEProtocol; do
+for project in FormPlugin_TelnoZa PediSANEProtocol; do
     [ -d "$ROOT/$project/bin/Debug/net48" ] && cp "$ROOT/$project"/bin/Debug/net48/*.dll "$WWW/bin/"
 done
-cp "$ROOT"/001_FormPluginTelnoZa/src/*.as?x "$WWW/Plugins/TelnoZa/"
-(cd "$ROOT/002_PediSANEProtocol/src" && find . -name '*.as?x' -exec cp --parents {} "$WWW/Plugins/PediSANEProtocol/" \;)
+cp "$ROOT"/FormPlugin_TelnoZa/*.as?x "$WWW/Plugins/TelnoZa/"
+(cd "$ROOT/PediSANEProtocol" && find . -path ./bin -prune -o -path ./obj -prune -o -name '*.as?x' -exec cp --parents {} "$WWW/Plugins/PediSANEProtocol/" \;)
 cp "$ROOT"/stubs/site/*.aspx "$WWW/"
 cp "$ROOT"/stubs/site/scripts/*.js "$WWW/scripts/"
 if [ ! -f "$ROOT/.site/npm/node_modules/jquery/dist/jquery.min.js" ]; then
